@@ -32,9 +32,9 @@ namespace PCconfig_MD748
                     // value.
                     ack.ACKCode = data[5];
 
-                    if (ACK != null)
+                    if (SerialPort_ACK != null)
                     {
-                        ACK(this, ack);
+                        SerialPort_ACK(this, ack);
                     }
                     break;
 
@@ -81,9 +81,9 @@ namespace PCconfig_MD748
                     // The reply goes out before any handler runs, so it is sent even if a handler
                     // later throws.
                     ZendPCConfigVersie();
-                    if (Communicatie != null)
+                    if (SerialPort_Communicatie != null)
                     {
-                        Communicatie(this, ComEventArgs);
+                        SerialPort_Communicatie(this, ComEventArgs);
                     }
                     break;
 
@@ -2373,9 +2373,9 @@ namespace PCconfig_MD748
 
                         // Raised only once packet 6 has been decoded. Packets 1 to 5 return
                         // earlier and raise nothing.
-                        if (Config_centrale != null)
+                        if (SerialPort_Configuration != null)
                         {
-                            Config_centrale(this, exampleEventArgs);
+                            SerialPort_Configuration(this, exampleEventArgs);
                         }
                     
                     }
@@ -3040,9 +3040,9 @@ namespace PCconfig_MD748
                     // same dossierke instance is passed each time, so a handler sees fields
                     // accumulated from all earlier packets. For a number outside 1..46
                     // dossierke.pakket still holds the previous packet number.
-                    if (DossierEvent != null)
+                    if (SerialPort_Dossier != null)
                     {
-                        DossierEvent(this, dossierke);
+                        SerialPort_Dossier(this, dossierke);
                     }
                     break;
                 // In/Uit dienst
@@ -3058,9 +3058,9 @@ namespace PCconfig_MD748
                     inUit.InUit[5] = data[10];
                     inUit.InUit[6] = data[11];
                     inUit.InUit[7] = data[12];
-                    if (InUitDienst != null)
+                    if (SerialPort_InUitDienst != null)
                     {
-                        InUitDienst(this, inUit);
+                        SerialPort_InUitDienst(this, inUit);
                     }
                     break;
                 // Systeemtest detector
@@ -3115,9 +3115,9 @@ namespace PCconfig_MD748
                     testEventArgs.maxPPM[7] = ((data[81] - 64) * 16) + (data[82] - 48);
                     testEventArgs.maxPPM[7] += (((data[83] - 64)) * 16 + (data[84] - 48)) * 256;
 
-                    if (Systeemtest_detector != null)
+                    if (SerialPort_DetectorTest != null)
                     {
-                        Systeemtest_detector(this, testEventArgs);
+                        SerialPort_DetectorTest(this, testEventArgs);
                     }
                     break;
                 // Werkplekinstellingen
@@ -3130,9 +3130,9 @@ namespace PCconfig_MD748
                     // of data[6] above bit 3.
                     testInUitEventArgs.InUitTest |= (byte)(data[6] << 4);
 
-                    if (WerkplekInstellingen != null)
+                    if (SerialPort_InUitTest != null)
                     {
-                        WerkplekInstellingen(this, testInUitEventArgs);
+                        SerialPort_InUitTest(this, testInUitEventArgs);
                     }
                     break;
                 // Analoog
@@ -3213,9 +3213,9 @@ namespace PCconfig_MD748
                     analoogEventArgs.maxPPM[7] = ((data[113] - 64) * 16) + (data[114] - 48);
                     analoogEventArgs.maxPPM[7] += (((data[115] - 64)) * 16 + (data[116] - 48)) * 256;
 
-                    if (Analoog != null)
+                    if (SerialPort_AnalogeWaarden != null)
                     {
-                        Analoog(this, analoogEventArgs);
+                        SerialPort_AnalogeWaarden(this, analoogEventArgs);
                     }
                     break;
                 // Parameters relaiskaart
@@ -3242,9 +3242,9 @@ namespace PCconfig_MD748
                     {
                         testRelGeven.relaiskaartCount = 0;
 
-                        if (Relaiskaarten != null)
+                        if (SerialPort_RelConfig != null)
                         {
-                            Relaiskaarten(this, testRelGeven);
+                            SerialPort_RelConfig(this, testRelGeven);
                         }
                     }
                     else
@@ -5886,9 +5886,9 @@ namespace PCconfig_MD748
                         counter++;                                                                                  //Relaiskaart_adres
                         testRelGeven.relKaart.RelaisKaartAdres = dataKaart[counter];
 
-                        if (Relaiskaarten != null)
+                        if (SerialPort_RelConfig != null)
                         {
-                            Relaiskaarten(this, testRelGeven);
+                            SerialPort_RelConfig(this, testRelGeven);
                         }
                     }
                     break;
@@ -5943,9 +5943,9 @@ namespace PCconfig_MD748
                         // five slots.
                         telProtocol += 12;
                     }
-                    if (Logboek != null)
+                    if (SerialPort_Logboek != null)
                     {
-                        Logboek(this, logs);
+                        SerialPort_Logboek(this, logs);
                     }
                     break;
                 case 83:
@@ -5955,9 +5955,9 @@ namespace PCconfig_MD748
                     // has ended.
                     Einde.laatsteLog = true;
 
-                    if (Logboek != null)
+                    if (SerialPort_Logboek != null)
                     {
-                        Logboek(this, Einde);
+                        SerialPort_Logboek(this, Einde);
                     }
                     break;
 
@@ -5966,9 +5966,9 @@ namespace PCconfig_MD748
                     // The language byte is passed on raw and not checked against any range.
                     taal.Taal = data[5];
 
-                    if (TaalKeuze != null)
+                    if (SerialPort_Taal != null)
                     {
-                        TaalKeuze(this, taal);
+                        SerialPort_Taal(this, taal);
                     }
                     break;
 
@@ -5993,9 +5993,9 @@ namespace PCconfig_MD748
                         peri.SW[i].Subnummer = data[(i * 2) + 14];
                     }
 
-                    if (Softwareversie != null)
+                    if (SerialPort_Perieferie != null)
                     {
-                        Softwareversie(this, peri);
+                        SerialPort_Perieferie(this, peri);
                     }
                     break;
 

@@ -367,6 +367,72 @@ namespace PCconfig_MD748
 
             }
         }
+        public void ZendCommunicatie()
+        {
+            ZendCommando(0x06);
+        }
+        public void ZendGetConfig()
+        {
+            ZendCommando(0x10);
+        }
+        public void ZendReset()
+        {
+            ZendCommando(0x03);
+        }
+        public void ZendStilte()
+        {
+            ZendCommando(0x04);
+        }
+        /// <summary>
+        /// A request without data, in the 8-byte form of GetInUitTest.
+        /// </summary>
+        private void ZendCommando(byte commando)
+        {
+            byte[] buffer = { 0xE0, 0x53, SourceAdres, DestinationAdres, commando, 0x00, 0x00, 0xE1 };
+            buffer[6] = getBufferCS(buffer);
+            try
+            {
+                WriteToDevice(buffer);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Verzenden mislukt!");
+
+            }
+        }
+        /// <summary>
+        /// Acknowledges packet pakket of command code.
+        /// </summary>
+        public void zendACK(byte code, byte pakket)
+        {
+            byte[] buffer = { 0xE0, 0x53, SourceAdres, DestinationAdres, 0x01, code, pakket, 0x00, 0xE1 };
+            buffer[7] = getBufferCS(buffer);
+            try
+            {
+                WriteToDevice(buffer);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Verzenden mislukt!");
+
+            }
+        }
+        /// <summary>
+        /// The checksum of a frame: the sum modulo 256 of every byte but the checksum slot, the
+        /// second-to-last byte.
+        /// </summary>
+        public byte getBufferCS(byte[] buffer)
+        {
+            int som = 0;
+            for (int i = 0; i < buffer.Length; i++)
+            {
+                if (i != buffer.Length - 2)
+                {
+                    som += buffer[i];
+                }
+            }
+            return (byte)som;
+        }
         public void GetPeriferie()
         {
             byte[] buffer = new byte[8];

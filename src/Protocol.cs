@@ -57,7 +57,6 @@ namespace PCconfig_MD748
 
         private int countReadBufferEmpty;
 
-        static byte[] FiFOarr;
 
         System.Collections.Queue FIFO = new System.Collections.Queue();
 

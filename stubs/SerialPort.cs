@@ -1,0 +1,132 @@
+// Replacement for System.IO.Ports.SerialPort under Mono, whose serial port cannot carry the
+// program (no DataReceived, ReceivedBytesThreshold not implemented, pseudo-terminals fail to open).
+// Compiled only when the build is not on Windows. It opens PortName as a device path, writes the
+// bytes, and a reader thread queues what arrives and raises DataReceived.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Threading;
+
+namespace System.IO.Ports
+{
+    public delegate void SerialDataReceivedEventHandler(object sender, SerialDataReceivedEventArgs e);
+
+    public class SerialDataReceivedEventArgs : EventArgs
+    {
+    }
+
+    public class SerialPort : Component
+    {
+        private readonly Queue<byte> received = new Queue<byte>();
+        private FileStream stream;
+
+        public SerialPort()
+        {
+            PortName = "COM1";
+            BaudRate = 9600;
+            ReceivedBytesThreshold = 1;
+        }
+
+        public SerialPort(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
+        public event SerialDataReceivedEventHandler DataReceived;
+
+        public string PortName { get; set; }
+
+        /// <summary>
+        /// Kept for the callers; a pseudo-terminal carries the bytes at any rate.
+        /// </summary>
+        public int BaudRate { get; set; }
+
+        public int ReceivedBytesThreshold { get; set; }
+
+        public bool IsOpen
+        {
+            get { return stream != null; }
+        }
+
+        public int BytesToRead
+        {
+            get { lock (received) { return received.Count; } }
+        }
+
+        public void Open()
+        {
+            if (stream != null)
+            {
+                throw new InvalidOperationException("The port is already open.");
+            }
+            FileStream opened = new FileStream(PortName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            stream = opened;
+            Thread reader = new Thread(() => Read(opened));
+            reader.IsBackground = true;
+            reader.Start();
+        }
+
+        public void Close()
+        {
+            FileStream open = stream;
+            stream = null;
+            if (open != null)
+            {
+                open.Dispose();
+            }
+        }
+
+        public void Write(byte[] buffer, int offset, int count)
+        {
+            if (stream == null)
+            {
+                throw new InvalidOperationException("The port is closed.");
+            }
+            stream.Write(buffer, offset, count);
+            stream.Flush();
+        }
+
+        public int ReadByte()
+        {
+            lock (received)
+            {
+                return received.Count > 0 ? received.Dequeue() : -1;
+            }
+        }
+
+        private void Read(FileStream from)
+        {
+            byte[] buffer = new byte[64];
+            try
+            {
+                int count;
+                while ((count = from.Read(buffer, 0, buffer.Length)) > 0)
+                {
+                    lock (received)
+                    {
+                        for (int i = 0; i < count; i++)
+                        {
+                            received.Enqueue(buffer[i]);
+                        }
+                    }
+                    if (DataReceived != null && received.Count >= ReceivedBytesThreshold)
+                    {
+                        DataReceived(this, new SerialDataReceivedEventArgs());
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // The port was closed under the reader.
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Close();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
