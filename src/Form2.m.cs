@@ -1,11 +1,12 @@
 using System;
 using System.Windows.Forms;
-using PCconfig_MD748._Protocol;
 
 namespace PCconfig_MD748
 {
     public partial class Form2 : Form
     {
+        private Centrale MD748 { get { return _Protocol.MD748; } }
+
         /// <summary>
         /// Reloads the address box and all eighty relay checkboxes (four alarm levels plus fault,
         /// sixteen relays each: 5 × 16 = 80) for the card picked in cmbRelaisKaartSturing and the
