@@ -457,6 +457,92 @@ namespace PCconfig_MD748
             }
         }
 
+        /// <summary>
+        /// Shows the group the selector names and fills it from the dossier. selectedIndexRelais
+        /// and relaiskaart are set first, so the handlers that fire while the controls are filled
+        /// write into the card on screen.
+        /// </summary>
+        private void cmbSelRelais_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int index = cmbSelRelais.SelectedIndex;
+            selectedIndexRelais = index < 2 ? index + 1 : 3 + index % 2;
+            if (index >= 2)
+            {
+                relaiskaart = (index - 2) / 2;
+            }
+
+            gbBasisRelais.Visible = selectedIndexRelais == 1;
+            gbOpencollectors.Visible = selectedIndexRelais == 2;
+            gbRelaiskaart1_8.Visible = selectedIndexRelais == 3;
+            gbRelaiskaart9_16.Visible = selectedIndexRelais == 4;
+
+            Dossier dossier = protocol.MD748.Dossier;
+            RelaiskaartDossier kaart = dossier.DosserRelaiskaart[relaiskaart];
+            switch (selectedIndexRelais)
+            {
+                case 1:
+                    gbBasisRelais.Text = BasisRelais;
+                    LaadRelais(dossier.relais1A, dossier.infoRelais[0], txtDossierRelais1_1, cbNoRelais1_1, cbNcRelais1_1, rb24VRelais1_1, rb12VRelais1_1, rb0VRelais1_1, rbSpanningsloosRelais1_1);
+                    LaadRelais(dossier.relais1B, dossier.infoRelais[1], txtDossierRelais1_2, cbNoRelais1_2, cbNcRelais1_2, rb24VRelais1_2, rb12VRelais1_2, rb0VRelais1_2, rbSpanningsloosRelais1_2);
+                    LaadRelais(dossier.relais2A, dossier.infoRelais[2], txtDossierRelais2_1, cbNoRelais2_1, cbNcRelais2_1, rb24VRelais2_1, rb12VRelais2_1, rb0VRelais2_1, rbSpanningsloosRelais2_1);
+                    LaadRelais(dossier.relais2B, dossier.infoRelais[3], txtDossierRelais2_2, cbNoRelais2_2, cbNcRelais2_2, rb24VRelais2_2, rb12VRelais2_2, rb0VRelais2_2, rbSpanningsloosRelais2_2);
+                    LaadRelais(dossier.relais3A, dossier.infoRelais[4], txtDossierRelais3_1, cbNoRelais3_1, cbNcRelais3_1, rb24VRelais3_1, rb12VRelais3_1, rb0VRelais3_1, rbSpanningsloosRelais3_1);
+                    LaadRelais(dossier.relais3B, dossier.infoRelais[5], txtDossierRelais3_2, cbNoRelais3_2, cbNcRelais3_2, rb24VRelais3_2, rb12VRelais3_2, rb0VRelais3_2, rbSpanningsloosRelais3_2);
+                    LaadRelais(dossier.relais4A, dossier.infoRelais[6], txtDossierRelais4_1, cbNoRelais4_1, cbNcRelais4_1, rb24VRelais4_1, rb12VRelais4_1, rb0VRelais4_1, rbSpanningsloosRelais4_1);
+                    LaadRelais(dossier.relais4B, dossier.infoRelais[7], txtDossierRelais4_2, cbNoRelais4_2, cbNcRelais4_2, rb24VRelais4_2, rb12VRelais4_2, rb0VRelais4_2, rbSpanningsloosRelais4_2);
+                    LaadRelais(dossier.relais5, dossier.infoRelais[8], txtDossierRelais5, cbNoRelais5, cbNcRelais5, rb24VRelais5, rb12VRelais5, rb0VRelais5, rbSpanningsloosRelais5);
+                    LaadRelais(dossier.relais6, dossier.infoRelais[9], txtDossierRelais6, cbNoRelais6, cbNcRelais6, rb24VRelais6, rb12VRelais6, rb0VRelais6, rbSpanningsloosRelais6);
+                    LaadRelais(dossier.relais7, dossier.infoRelais[10], txtDossierRelais7, cbNoRelais7, cbNcRelais7, rb24VRelais7, rb12VRelais7, rb0VRelais7, rbSpanningsloosRelais7);
+                    break;
+                case 2:
+                    gbOpencollectors.Text = Opencollectors;
+                    txtDossierOC1.Text = protocol.GetSpecialChar(dossier.OC1, Encoding.ASCII.GetString(dossier.OC1));
+                    txtDossierOC2.Text = protocol.GetSpecialChar(dossier.OC2, Encoding.ASCII.GetString(dossier.OC2));
+                    break;
+                case 3:
+                    gbRelaiskaart1_8.Text = this.Relaiskaart + " " + (relaiskaart + 1) + " : 1-8";
+                    LaadRelais(kaart.relais1, kaart.infoRelais[0], txtDossierRelaiskaartRelais1, cbNoRelaiskaartRelais1, cbNcRelaiskaartRelais1, rb24VRelaiskaartRelais1, rb12VRelaiskaartRelais1, rb0VRelaiskaartRelais1, rbSpanningsloosRelaiskaartRelais1);
+                    LaadRelais(kaart.relais2, kaart.infoRelais[1], txtDossierRelaiskaartRelais2, cbNoRelaiskaartRelais2, cbNcRelaiskaartRelais2, rb24VRelaiskaartRelais2, rb12VRelaiskaartRelais2, rb0VRelaiskaartRelais2, rbSpanningsloosRelaiskaartRelais2);
+                    LaadRelais(kaart.relais3, kaart.infoRelais[2], txtDossierRelaiskaartRelais3, cbNoRelaiskaartRelais3, cbNcRelaiskaartRelais3, rb24VRelaiskaartRelais3, rb12VRelaiskaartRelais3, rb0VRelaiskaartRelais3, rbSpanningsloosRelaiskaartRelais3);
+                    LaadRelais(kaart.relais4, kaart.infoRelais[3], txtDossierRelaiskaartRelais4, cbNoRelaiskaartRelais4, cbNcRelaiskaartRelais4, rb24VRelaiskaartRelais4, rb12VRelaiskaartRelais4, rb0VRelaiskaartRelais4, rbSpanningsloosRelaiskaartRelais4);
+                    LaadRelais(kaart.relais5, kaart.infoRelais[4], txtDossierRelaiskaartRelais5, cbNoRelaiskaartRelais5, cbNcRelaiskaartRelais5, rb24VRelaiskaartRelais5, rb12VRelaiskaartRelais5, rb0VRelaiskaartRelais5, rbSpanningsloosRelaiskaartRelais5);
+                    LaadRelais(kaart.relais6, kaart.infoRelais[5], txtDossierRelaiskaartRelais6, cbNoRelaiskaartRelais6, cbNcRelaiskaartRelais6, rb24VRelaiskaartRelais6, rb12VRelaiskaartRelais6, rb0VRelaiskaartRelais6, rbSpanningsloosRelaiskaartRelais6);
+                    LaadRelais(kaart.relais7, kaart.infoRelais[6], txtDossierRelaiskaartRelais7, cbNoRelaiskaartRelais7, cbNcRelaiskaartRelais7, rb24VRelaiskaartRelais7, rb12VRelaiskaartRelais7, rb0VRelaiskaartRelais7, rbSpanningsloosRelaiskaartRelais7);
+                    LaadRelais(kaart.relais8, kaart.infoRelais[7], txtDossierRelaiskaartRelais8, cbNoRelaiskaartRelais8, cbNcRelaiskaartRelais8, rb24VRelaiskaartRelais8, rb12VRelaiskaartRelais8, rb0VRelaiskaartRelais8, rbSpanningsloosRelaiskaartRelais8);
+                    break;
+                case 4:
+                    gbRelaiskaart9_16.Text = this.Relaiskaart + " " + (relaiskaart + 1) + " : 9-16";
+                    LaadRelais(kaart.relais9, kaart.infoRelais[8], txtDossierRelaiskaartRelais9, cbNoRelaiskaartRelais9, cbNcRelaiskaartRelais9, rb24VRelaiskaartRelais9, rb12VRelaiskaartRelais9, rb0VRelaiskaartRelais9, rbSpanningsloosRelaiskaartRelais9);
+                    LaadRelais(kaart.relais10, kaart.infoRelais[9], txtDossierRelaiskaartRelais10, cbNoRelaiskaartRelais10, cbNcRelaiskaartRelais10, rb24VRelaiskaartRelais10, rb12VRelaiskaartRelais10, rb0VRelaiskaartRelais10, rbSpanningsloosRelaiskaartRelais10);
+                    LaadRelais(kaart.relais11, kaart.infoRelais[10], txtDossierRelaiskaartRelais11, cbNoRelaiskaartRelais11, cbNcRelaiskaartRelais11, rb24VRelaiskaartRelais11, rb12VRelaiskaartRelais11, rb0VRelaiskaartRelais11, rbSpanningsloosRelaiskaartRelais11);
+                    LaadRelais(kaart.relais12, kaart.infoRelais[11], txtDossierRelaiskaartRelais12, cbNoRelaiskaartRelais12, cbNcRelaiskaartRelais12, rb24VRelaiskaartRelais12, rb12VRelaiskaartRelais12, rb0VRelaiskaartRelais12, rbSpanningsloosRelaiskaartRelais12);
+                    LaadRelais(kaart.relais13, kaart.infoRelais[12], txtDossierRelaiskaartRelais13, cbNoRelaiskaartRelais13, cbNcRelaiskaartRelais13, rb24VRelaiskaartRelais13, rb12VRelaiskaartRelais13, rb0VRelaiskaartRelais13, rbSpanningsloosRelaiskaartRelais13);
+                    LaadRelais(kaart.relais14, kaart.infoRelais[13], txtDossierRelaiskaartRelais14, cbNoRelaiskaartRelais14, cbNcRelaiskaartRelais14, rb24VRelaiskaartRelais14, rb12VRelaiskaartRelais14, rb0VRelaiskaartRelais14, rbSpanningsloosRelaiskaartRelais14);
+                    LaadRelais(kaart.relais15, kaart.infoRelais[14], txtDossierRelaiskaartRelais15, cbNoRelaiskaartRelais15, cbNcRelaiskaartRelais15, rb24VRelaiskaartRelais15, rb12VRelaiskaartRelais15, rb0VRelaiskaartRelais15, rbSpanningsloosRelaiskaartRelais15);
+                    LaadRelais(kaart.relais16, kaart.infoRelais[15], txtDossierRelaiskaartRelais16, cbNoRelaiskaartRelais16, cbNcRelaiskaartRelais16, rb24VRelaiskaartRelais16, rb12VRelaiskaartRelais16, rb0VRelaiskaartRelais16, rbSpanningsloosRelaiskaartRelais16);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Fills one output row. info is a copy taken before any control changes, because the
+        /// handlers that fire here rewrite the stored byte: bit 0x08 enables the row, 0x01 is NO,
+        /// 0x02 NC, and 0x80, 0x40, 0x20, 0x10 are 24V, 12V, 0V and V/.
+        /// </summary>
+        private void LaadRelais(byte[] tekst, byte info, TextBox txt, CheckBox no, CheckBox nc, RadioButton rb24, RadioButton rb12, RadioButton rb0, RadioButton rbV)
+        {
+            bool inGebruik = (info & 0x08) != 0;
+            txt.Enabled = no.Enabled = nc.Enabled = inGebruik;
+            rb24.Enabled = rb12.Enabled = rb0.Enabled = rbV.Enabled = inGebruik;
+            txt.Text = protocol.GetSpecialChar(tekst, Encoding.ASCII.GetString(tekst));
+            no.Checked = (info & 0x01) != 0;
+            nc.Checked = (info & 0x02) != 0;
+            rb24.Checked = (info & 0x80) != 0;
+            rb12.Checked = (info & 0x40) != 0;
+            rb0.Checked = (info & 0x20) != 0;
+            rbV.Checked = (info & 0x10) != 0;
+        }
+
         private void btnOk_Click(object sender, EventArgs e)
         {
         }
