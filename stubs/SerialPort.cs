@@ -52,6 +52,19 @@ namespace System.IO.Ports
             get { lock (received) { return received.Count; } }
         }
 
+        /// <summary>
+        /// The serial devices under /dev.
+        /// </summary>
+        public static string[] GetPortNames()
+        {
+            List<string> names = new List<string>();
+            foreach (string pattern in new[] { "ttyS*", "ttyUSB*", "ttyACM*" })
+            {
+                names.AddRange(Directory.GetFiles("/dev", pattern));
+            }
+            return names.ToArray();
+        }
+
         public void Open()
         {
             if (stream != null)
