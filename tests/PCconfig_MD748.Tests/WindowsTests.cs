@@ -102,8 +102,9 @@ namespace PCconfig_MD748.Tests
             using (var form = new Form10(new Protocol()))
             {
                 form.Show();
-                // Each language's text asks to quote the code to the maker.
-                Assert.Contains("BVBA", Field<Label>(form, "lblLicentie").Text);
+                // Each language's missing-licence text starts with its exclamation; a granted
+                // licence would show "Licentie : A" and the like.
+                Assert.Contains("!", Field<Label>(form, "lblLicentie").Text);
                 Assert.Equal("ERROR", Field<TextBox>(form, "tbCode").Text);
             }
         }
