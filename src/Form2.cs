@@ -96,9 +96,9 @@ namespace PCconfig_MD748
                 if (x == null || x == "" || x == " " || x == "1.00" || x == "1.01" || x == "1.02")
                 {
                     // On that older firmware the lowest CO threshold is 20 ppm when
-                    // CheckRightsLimAlarmDrempelsCO allows it, and 50 ppm otherwise. The step size
+                    // CheckRightsLim allows it, and 50 ppm otherwise. The step size
                     // is 10.
-                    if (CheckRightsLimAlarmDrempelsCO())
+                    if (CheckRightsLim())
                     {
                         Minimum_CO_Drempel = 20;
                     }

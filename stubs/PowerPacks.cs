@@ -17,9 +17,23 @@ namespace Microsoft.VisualBasic.PowerPacks
             Dock = DockStyle.Fill;
         }
 
+        private Control owner;
+
         protected override void OnParentChanged(System.EventArgs e)
         {
             base.OnParentChanged(e);
+            if (owner != null)
+                owner.ControlAdded -= Owner_ControlAdded;
+            owner = Parent;
+            if (owner != null)
+                owner.ControlAdded += Owner_ControlAdded;
+            SendToBack();
+        }
+
+        // Controls added to the parent after the container stay in front of it, so it covers
+        // none of them (it is Dock Fill).
+        private void Owner_ControlAdded(object sender, ControlEventArgs e)
+        {
             SendToBack();
         }
 

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PCconfig_MD748.Tests
+{
+    public class Form2Tests
+    {
+        private static T Veld<T>(Form2 form, string naam)
+        {
+            return (T)typeof(Form2).GetField(naam, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Focusweg(Control control)
+        {
+            typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Form2 as Form1 makes it: OK or Annuleren close it, and on close Form1 puts
+        /// VorigeInstellingen into _Protocol.MD748.
+        /// </summary>
+        private static Form2 Open(Protocol protocol)
+        {
+            Form2 form = new Form2(protocol, 1f, 1f);
+            form.FormClosed += (s, e) => protocol.MD748 = form.VorigeInstellingen;
+            form.btnOk.Click += (s, e) => { form.VorigeInstellingen = protocol.MD748; form.Close(); };
+            form.btnAnuleren.Click += (s, e) => form.Close();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>
+        /// Runs action while a Windows Forms timer answers each message box it raises by closing it
+        /// (no "Yes"); returns the captions of those boxes.
+        /// </summary>
+        private static List<string> MetBerichten(Form2 form, Action action)
+        {
+            var captions = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var open = new List<Form>();
+                foreach (Form f in Application.OpenForms)
+                    open.Add(f);
+                foreach (Form f in open)
+                    if (f != form && f.GetType().Name == "MessageBoxForm") { captions.Add(f.Text); f.Close(); }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return captions;
+        }
+
+        [Fact]
+        public void ZoneThresholdTypeAndOutputsGoIntoTheConfiguration()
+        {
+            var protocol = new Protocol(0);
+            Form2 form = Open(protocol);
+            try
+            {
+                // Template 0: percent zones on firmware 1.03 (thresholds stored times ten).
+                var alarm4 = Veld<NumericUpDown>(form, "numZonesAlarm4");
+                Assert.Equal(40M, alarm4.Value);
+                alarm4.Value = 50M;
+                Focusweg(alarm4);
+                // 391 - 78 = 313; 313 * 50 / 100 + 78 = 234.5, rounded to 235, stored as 2350.
+                Assert.Equal(2350, protocol.MD748.Zone[0].Alarm4Drempel);
+
+                Veld<ComboBox>(form, "cmbZonesType").SelectedIndex = 1;
+                Assert.False(protocol.MD748.Zone[0].TypeZone);
+                Assert.Equal(201M, alarm4.Value);
+                Assert.Equal(2350, protocol.MD748.Zone[0].Alarm4Drempel);
+
+                Veld<ComboBox>(form, "cmbSturingenZone").SelectedIndex = 2;
+                Veld<CheckBox>(form, "cbAlarm2Relais3").Checked = true;
+                Assert.True(protocol.MD748.Zone[2].Alarm2Stuuring.Relais3);
+                Assert.False(protocol.MD748.Zone[0].Alarm2Stuuring.Relais3);
+
+                Veld<CheckBox>(form, "cbAlgFoutRelais1").Checked = true;
+                Assert.True(protocol.MD748.AlgFoutStuuring.Relais1);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AddedRelayCardIsKeptOnOkAndAnnulerenGivesTheOldSettingsBack()
+        {
+            var protocol = new Protocol(1);
+            Form2 form = Open(protocol);
+            Veld<TabControl>(form, "tabControl1").SelectedIndex = 2;
+            // The add asks whether a repeater panel is wanted; closing the box answers no.
+            Assert.Single(MetBerichten(form, () => Veld<Button>(form, "btnToevoegenAlg").PerformClick()));
+            Assert.Single(protocol.MD748.RelaisKaart);
+            Assert.Equal(1, protocol.MD748.RelaisKaart[0].RelaisKaartAdres);
+            // The emergency stop on relay 5 of that card: card index 0, relay 5 - 1.
+            CheckBox nood5 = Veld<CheckBox>(form, "cbRelaisKaartNoodstopRelais5");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nood5, new object[] { EventArgs.Empty });
+            Assert.Equal(0x04, protocol.MD748.NoodSturingVar);
+            form.btnOk.PerformClick();
+            Assert.Single(protocol.MD748.RelaisKaart);
+
+            form = Open(protocol);
+            Centrale bewerkt = protocol.MD748;
+            Veld<CheckBox>(form, "cbAlgAlarmRelais2").Checked = true;
+            Assert.True(bewerkt.AlgAlarmStuuring.Relais2);
+            form.btnAnuleren.PerformClick();
+            Assert.NotSame(bewerkt, protocol.MD748);
+            Assert.False(protocol.MD748.AlgAlarmStuuring.Relais2);
+            Assert.Single(protocol.MD748.RelaisKaart);
+            Assert.Equal(0x04, protocol.MD748.NoodSturingVar);
+        }
+    }
+}
