@@ -1,4 +1,3 @@
-using LocalizationCore;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Collections.Generic;
 using System.IO.Ports;

@@ -251,7 +251,7 @@ namespace PCconfig_MD748
             PcConfig.License.LicenseTypes typechk = PcConfig.License.GetLicense();
             // Without a license the program still starts, but shows the code to request one and
             // lets Design limit the interface.
-            if (typechk == PcConfig.License.LicenseTypes.NoLicense)
+            if (typechk == PcConfig.License.LicenseTypes.None)
             {
                 MessageBox.Show(_Design.txtLicense + PcConfig.License.GetCode(), _Design.txtOpmerking, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 _Design.NoLicense();

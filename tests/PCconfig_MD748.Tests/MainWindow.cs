@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+namespace PCconfig_MD748.Tests
+{
+    /// <summary>
+    /// Form1 as Program starts it, on the panel stand-in: the registry value COM points at the
+    /// stand-in's port. Message boxes are closed from a timer and their texts kept in Messages;
+    /// Answer is the button that closes them.
+    /// </summary>
+    internal sealed class MainWindow : IDisposable
+    {
+        private const string Settings = @"Software\Weldenix\pc_md780\Settings";
+        private readonly Timer closer = new Timer();
+        public readonly Panel Panel;
+        public readonly Form1 Form;
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+
+        public MainWindow(string taal = "NL", string name = "Stand-in panel", string version = null)
+        {
+            Panel = new Panel(name, version);
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Settings))
+            {
+                key.SetValue("COM", Panel.Port);
+                key.SetValue("Taal", taal);
+            }
+            closer.Interval = 100;
+            closer.Tick += (s, e) => CloseMessageBoxes();
+            closer.Start();
+            Form = new Form1();
+            Form.Show();
+        }
+
+        private void CloseMessageBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                box.DialogResult = Answer;
+            }
+        }
+
+        public T Field<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        /// <summary>
+        /// Runs one of Design's click handlers (e.g. "Nieuw1_Click"), as a click on its menu item
+        /// does; the licence check leaves the item itself disabled.
+        /// </summary>
+        public void Click(string handler)
+        {
+            object design = Field<object>("_Design");
+            design.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(design, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Closes the program as its end would: its timers stop and its windows leave Protocol's
+        /// static events, so that later tests run on their own.
+        /// </summary>
+        public void Dispose()
+        {
+            foreach (FieldInfo timer in typeof(Form1).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(Timer)))
+            {
+                ((Timer)timer.GetValue(Form)).Stop();
+            }
+            Form.Close();
+            Form.Dispose();
+            Application.DoEvents();
+            closer.Stop();
+            foreach (FieldInfo handlers in typeof(Protocol).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))
+            {
+                Delegate events = (Delegate)handlers.GetValue(null);
+                foreach (Delegate window in events == null ? new Delegate[0] : events.GetInvocationList().Where(h => h.Target is Control))
+                {
+                    events = Delegate.Remove(events, window);
+                }
+                handlers.SetValue(null, events);
+            }
+            Panel.Dispose();
+        }
+    }
+}
