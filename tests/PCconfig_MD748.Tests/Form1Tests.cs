@@ -11,8 +11,8 @@ namespace PCconfig_MD748.Tests
         {
             using (var main = new MainWindow(name: "Kelder"))
             {
-                var status = main.Field<StatusStrip>("statusStrip1");
-                Assert.True(Panel.WaitFor(() => status.Items[0].Text == "Kelder", 8000), status.Items[0].Text);
+                main.WaitForPanel();
+                Assert.Equal("Kelder", main.Field<StatusStrip>("statusStrip1").Items[0].Text);
                 Assert.Contains(main.Messages, m => m.Contains("ERROR"));
 
                 main.Click("Nieuw1_Click");

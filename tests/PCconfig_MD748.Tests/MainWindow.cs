@@ -45,6 +45,15 @@ namespace PCconfig_MD748.Tests
             }
         }
 
+        /// <summary>
+        /// Waits until Form1's poll has found the panel (ackCommunicatie), as the menu's panel
+        /// functions require.
+        /// </summary>
+        public void WaitForPanel()
+        {
+            Xunit.Assert.True(Panel.WaitFor(() => Field<bool>("ackCommunicatie"), 10000), "no panel found");
+        }
+
         public T Field<T>(string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
