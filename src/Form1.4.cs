@@ -304,7 +304,7 @@ namespace PCconfig_MD748
 					if (_Protocol.MD748.RelaisKaart.Count >= 1)
 					{
 						relaiskaartCount = 0;
-						_Protocol.ZendRelaiskaartConfig(relaiskaartCount);
+						_Protocol.ZendRelaiskaartConfig(relaiskaartCount++);
                         _Protocol.AntwoordCounter = 0;
 					}
 					

@@ -20,6 +20,7 @@ namespace PCconfig_MD748.Tests
         public readonly Form1 Form;
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
+        private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
 
         public MainWindow(string taal = "NL", string name = "Stand-in panel", string version = null)
         {
@@ -36,12 +37,25 @@ namespace PCconfig_MD748.Tests
             Form.Show();
         }
 
+        /// <summary>
+        /// Answers each message box once it has been open for 0.7 s, as a user would: under Mono a
+        /// BackgroundWorker's Dispose raises no Disposed, so Form1 keeps its worker, which takes up
+        /// to 0.55 s to stop after CancelAsync.
+        /// </summary>
         private void CloseMessageBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
             {
-                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.DialogResult = Answer;
+                if (!seen.ContainsKey(box))
+                {
+                    seen[box] = DateTime.Now;
+                }
+                else if ((DateTime.Now - seen[box]).TotalMilliseconds >= 700)
+                {
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.DialogResult = Answer;
+                    seen.Remove(box);
+                }
             }
         }
 
