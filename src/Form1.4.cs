@@ -852,9 +852,15 @@ namespace PCconfig_MD748
 						fs.Close();
 						return;
 					
-					default:
+					case "1.01":
+					case "1.02":
 						_Protocol.MD780V1_00 = (CentraleVersie100)bf.Deserialize(fs);
 						this.ConvertVorigeVersieNaarHuidige(this._Protocol, "1.00");
+						break;
+					
+					default:
+						_Protocol.MD780V101_102 = (CentraleVersie101_102)bf.Deserialize(fs);
+						this.ConvertVorigeVersieNaarHuidige(this._Protocol, "1.02");
 						break;
 				}
 				
@@ -875,8 +881,13 @@ namespace PCconfig_MD748
 						MessageBox.Show(_Design.txtBestandBeschadigd, _Design.txtError, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						break;
 					
-					default:
+					case "1.01":
+					case "1.02":
 						versie = "1.00";
+						break;
+					
+					default:
+						versie = "1.02";
 						break;
 				}
 				

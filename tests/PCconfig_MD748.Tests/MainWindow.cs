@@ -20,15 +20,23 @@ namespace PCconfig_MD748.Tests
         public readonly Form1 Form;
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
+        /// <summary>The path a file dialog is given, as a user types it and accepts.</summary>
+        public string FileName;
         private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
 
+        /// <summary>
+        /// taal is the registry value Taal to start with; null keeps the one stored.
+        /// </summary>
         public MainWindow(string taal = "NL", string name = "Stand-in panel", string version = null)
         {
             Panel = new Panel(name, version);
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Settings))
             {
                 key.SetValue("COM", Panel.Port);
-                key.SetValue("Taal", taal);
+                if (taal != null)
+                {
+                    key.SetValue("Taal", taal);
+                }
             }
             closer.Interval = 100;
             closer.Tick += (s, e) => CloseMessageBoxes();
@@ -38,17 +46,24 @@ namespace PCconfig_MD748.Tests
         }
 
         /// <summary>
-        /// Answers each message box once it has been open for 0.7 s, as a user would: under Mono a
-        /// BackgroundWorker's Dispose raises no Disposed, so Form1 keeps its worker, which takes up
-        /// to 0.55 s to stop after CancelAsync.
+        /// Answers each message box, and gives a file dialog FileName, once it has been open for 0.7 s,
+        /// as a user would: under Mono a BackgroundWorker's Dispose raises no Disposed, so Form1
+        /// keeps its worker, which takes up to 0.55 s to stop after CancelAsync.
         /// </summary>
         private void CloseMessageBoxes()
         {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "DialogForm").ToList())
             {
                 if (!seen.ContainsKey(box))
                 {
                     seen[box] = DateTime.Now;
+                }
+                else if ((DateTime.Now - seen[box]).TotalMilliseconds >= 700 && box.GetType().Name == "DialogForm")
+                {
+                    object dialog = box.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = FileName;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                    seen.Remove(box);
                 }
                 else if ((DateTime.Now - seen[box]).TotalMilliseconds >= 700)
                 {
@@ -93,8 +108,11 @@ namespace PCconfig_MD748.Tests
             {
                 ((Timer)timer.GetValue(Form)).Stop();
             }
-            Form.Close();
-            Form.Dispose();
+            if (!Form.IsDisposed)
+            {
+                Form.Close();
+                Form.Dispose();
+            }
             Application.DoEvents();
             closer.Stop();
             foreach (FieldInfo handlers in typeof(Protocol).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => typeof(Delegate).IsAssignableFrom(f.FieldType)))

@@ -39,6 +39,8 @@ namespace PCconfig_MD748.Tests
                 Assert.True(Panel.WaitFor(() => main.Messages.Contains("Data goed verzonden."), 30000), string.Join("|", main.Messages));
                 var state = main.Panel.State();
                 Assert.Equal(2, ((ArrayList)state["relay_cards"]).Count);
+                // Each relay card went once, each waiting for the ACK of the one before.
+                Assert.Equal(2, ((Dictionary<string, object>)state["requests"])["0x55"]);
                 Assert.Equal(46, ((Dictionary<string, object>)state["dossier"]).Count);
 
                 main.Click("Nieuw1_Click");
@@ -51,6 +53,25 @@ namespace PCconfig_MD748.Tests
                 Assert.Equal(new[] { 1, 2 }, received.RelaisKaart.Select(k => k.RelaisKaartAdres));
                 Assert.True(received.RelaisKaart[1].zoneRelaiskaart[1].Alarm2StuuringRelaisKaart.Relais9);
                 Assert.True(Panel.WaitFor(() => main.Field<RichTextBox>("richTextBox1").Text.Contains("Laadkade"), 5000));
+            }
+        }
+
+        [Fact]
+        public void DossierIsEditedAndShownOnTheInfoPage()
+        {
+            using (var main = new MainWindow())
+            {
+                main.Click("Dossier_Click");
+                Assert.True(Panel.WaitFor(() => main.Messages.Contains("Geen configuratie aanwezig"), 3000));
+
+                main.Click("Nieuw1_Click");
+                main.Click("Dossier_Click");
+                Form14 form = main.Field<Form14>("dossier");
+                Assert.True(form.Visible);
+                ((TextBox)typeof(Form14).GetField("txtPlaatsKlant", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Text = "Brugge";
+                form.btnOk.PerformClick();
+                Assert.Equal((byte)'B', main.Field<Protocol>("_Protocol").MD748.Dossier.Klant.Plaats[0]);
+                Assert.Contains("Plaats : Brugge", main.Field<RichTextBox>("richTextBox1").Text);
             }
         }
     }
