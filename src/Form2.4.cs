@@ -122,7 +122,11 @@ namespace PCconfig_MD748
                 // The card is removed from the data before the combo item. Removing the combo item
                 // first would change SelectedIndex before the data removal reads it.
                 _Protocol.MD748.RelaisKaart.RemoveAt(cmbRelaisKaartSturing.SelectedIndex);
+                // Removing the picked item raises the list's handler with SelectedIndex -1 (under
+                // Mono), which would look up card -1; the selection below raises it again.
+                cmbRelaisKaartSturing.SelectedIndexChanged -= cmbRelaisKaartSturing_SelectedIndexChanged;
                 cmbRelaisKaartSturing.Items.RemoveAt(cmbRelaisKaartSturing.SelectedIndex);
+                cmbRelaisKaartSturing.SelectedIndexChanged += cmbRelaisKaartSturing_SelectedIndexChanged;
 
 
                 if (cmbRelaisKaartSturing.Items.Count > 0)
@@ -138,138 +142,7 @@ namespace PCconfig_MD748
                 {
                     if (cmbRelaisKaartSturing.Items.Count == 0)
                     {
-
-                        // Disposed controls cannot be used again, so a later card add must build
-                        // all of these controls anew. eertekeersturing is set to false below,
-                        // which is presumably the flag that lets that happen.
-                        cmbRelaisKaartSturing.Dispose();
-                        canvasSturing.Dispose();
-                        lijnSturing.Dispose();
-                        labeltextSturing.Dispose();
-
-                        labelAdresSturing.Dispose();
-                        tbAdresSturing.Dispose();
-
-                        relais1lblSturing.Dispose();
-                        relais2lblSturing.Dispose();
-                        relais3lblSturing.Dispose();
-                        relais4lblSturing.Dispose();
-                        relais5lblSturing.Dispose();
-                        relais6lblSturing.Dispose();
-                        relais7lblSturing.Dispose();
-                        relais8lblSturing.Dispose();
-
-                        relais9lblSturing.Dispose();
-                        relais10lblSturing.Dispose();
-                        relais11lblSturing.Dispose();
-                        relais12lblSturing.Dispose();
-                        relais13lblSturing.Dispose();
-                        relais14lblSturing.Dispose();
-                        relais15lblSturing.Dispose();
-                        relais16lblSturing.Dispose();
-
-                        cbRelaisKaartFoutRelais1.Dispose();
-                        cbRelaisKaartFoutRelais2.Dispose();
-                        cbRelaisKaartFoutRelais3.Dispose();
-                        cbRelaisKaartFoutRelais4.Dispose();
-                        cbRelaisKaartFoutRelais5.Dispose();
-                        cbRelaisKaartFoutRelais6.Dispose();
-                        cbRelaisKaartFoutRelais7.Dispose();
-                        cbRelaisKaartFoutRelais8.Dispose();
-
-                        cbRelaisKaartFoutRelais9.Dispose();
-                        cbRelaisKaartFoutRelais10.Dispose();
-                        cbRelaisKaartFoutRelais11.Dispose();
-                        cbRelaisKaartFoutRelais12.Dispose();
-                        cbRelaisKaartFoutRelais13.Dispose();
-                        cbRelaisKaartFoutRelais14.Dispose();
-                        cbRelaisKaartFoutRelais15.Dispose();
-                        cbRelaisKaartFoutRelais16.Dispose();
-
-                        cbRelaisKaartAlarm1Relais1.Dispose();
-                        cbRelaisKaartAlarm1Relais2.Dispose();
-                        cbRelaisKaartAlarm1Relais3.Dispose();
-                        cbRelaisKaartAlarm1Relais4.Dispose();
-                        cbRelaisKaartAlarm1Relais5.Dispose();
-                        cbRelaisKaartAlarm1Relais6.Dispose();
-                        cbRelaisKaartAlarm1Relais7.Dispose();
-                        cbRelaisKaartAlarm1Relais8.Dispose();
-
-                        cbRelaisKaartAlarm1Relais9.Dispose();
-                        cbRelaisKaartAlarm1Relais10.Dispose();
-                        cbRelaisKaartAlarm1Relais11.Dispose();
-                        cbRelaisKaartAlarm1Relais12.Dispose();
-                        cbRelaisKaartAlarm1Relais13.Dispose();
-                        cbRelaisKaartAlarm1Relais14.Dispose();
-                        cbRelaisKaartAlarm1Relais15.Dispose();
-                        cbRelaisKaartAlarm1Relais16.Dispose();
-
-                        cbRelaisKaartAlarm2Relais1.Dispose();
-                        cbRelaisKaartAlarm2Relais2.Dispose();
-                        cbRelaisKaartAlarm2Relais3.Dispose();
-                        cbRelaisKaartAlarm2Relais4.Dispose();
-                        cbRelaisKaartAlarm2Relais5.Dispose();
-                        cbRelaisKaartAlarm2Relais6.Dispose();
-                        cbRelaisKaartAlarm2Relais7.Dispose();
-                        cbRelaisKaartAlarm2Relais8.Dispose();
-
-                        cbRelaisKaartAlarm2Relais9.Dispose();
-                        cbRelaisKaartAlarm2Relais10.Dispose();
-                        cbRelaisKaartAlarm2Relais11.Dispose();
-                        cbRelaisKaartAlarm2Relais12.Dispose();
-                        cbRelaisKaartAlarm2Relais13.Dispose();
-                        cbRelaisKaartAlarm2Relais14.Dispose();
-                        cbRelaisKaartAlarm2Relais15.Dispose();
-                        cbRelaisKaartAlarm2Relais16.Dispose();
-
-                        cbRelaisKaartAlarm3Relais1.Dispose();
-                        cbRelaisKaartAlarm3Relais2.Dispose();
-                        cbRelaisKaartAlarm3Relais3.Dispose();
-                        cbRelaisKaartAlarm3Relais4.Dispose();
-                        cbRelaisKaartAlarm3Relais5.Dispose();
-                        cbRelaisKaartAlarm3Relais6.Dispose();
-                        cbRelaisKaartAlarm3Relais7.Dispose();
-                        cbRelaisKaartAlarm3Relais8.Dispose();
-
-                        cbRelaisKaartAlarm3Relais9.Dispose();
-                        cbRelaisKaartAlarm3Relais10.Dispose();
-                        cbRelaisKaartAlarm3Relais11.Dispose();
-                        cbRelaisKaartAlarm3Relais12.Dispose();
-                        cbRelaisKaartAlarm3Relais13.Dispose();
-                        cbRelaisKaartAlarm3Relais14.Dispose();
-                        cbRelaisKaartAlarm3Relais15.Dispose();
-                        cbRelaisKaartAlarm3Relais16.Dispose();
-
-                        cbRelaisKaartAlarm4Relais1.Dispose();
-                        cbRelaisKaartAlarm4Relais2.Dispose();
-                        cbRelaisKaartAlarm4Relais3.Dispose();
-                        cbRelaisKaartAlarm4Relais4.Dispose();
-                        cbRelaisKaartAlarm4Relais5.Dispose();
-                        cbRelaisKaartAlarm4Relais6.Dispose();
-                        cbRelaisKaartAlarm4Relais7.Dispose();
-                        cbRelaisKaartAlarm4Relais8.Dispose();
-
-                        cbRelaisKaartAlarm4Relais9.Dispose();
-                        cbRelaisKaartAlarm4Relais10.Dispose();
-                        cbRelaisKaartAlarm4Relais11.Dispose();
-                        cbRelaisKaartAlarm4Relais12.Dispose();
-                        cbRelaisKaartAlarm4Relais13.Dispose();
-                        cbRelaisKaartAlarm4Relais14.Dispose();
-                        cbRelaisKaartAlarm4Relais15.Dispose();
-                        cbRelaisKaartAlarm4Relais16.Dispose();
-
-                        System.Drawing.Size siz = Size;
-                        // Base widths are given in unscaled pixels and multiplied by _ScaleX.
-                        // Adding 0.5 before the int cast rounds to the nearest pixel. With _ScaleX
-                        // 1.25, 706 * 1.25 = 882.5, and the result is 883.
-                        siz.Width = (int)((706d * _ScaleX) + 0.5);
-                        Size = siz;
-                        System.Drawing.Size siz2 = tabControl1.Size;
-                        siz2.Width = (int)((676d * _ScaleX) + 0.5);
-                        tabControl1.Size = siz2;
-                        gbSturingen.Width = (int)((656d * _ScaleX) + 0.5);
-
-                        eertekeersturing = false;
+                        RuimRelaiskaartSturingOp();
                     }
                 }
             }
@@ -318,169 +191,7 @@ namespace PCconfig_MD748
                 {
                     if (cmbRelaisKaartAlgSturing.Items.Count == 0)
                     {
-                        // Cleared before the controls go, so later code knows the general-control
-                        // controls no longer exist and must be rebuilt.
-                        AlgSturingRelaiskaartGemaakt = false;
-
-                        cmbRelaisKaartAlgSturing.Dispose();
-                        canvasAlgSturing.Dispose();
-                        lijnAlgSturing.Dispose();
-                        labeltextAlgSturing.Dispose();
-
-                        labelAdresAlgSturing.Dispose();
-                        tbAdresAlgSturing.Dispose();
-
-                        relais1lblAlgSturing.Dispose();
-                        relais2lblAlgSturing.Dispose();
-                        relais3lblAlgSturing.Dispose();
-                        relais4lblAlgSturing.Dispose();
-                        relais5lblAlgSturing.Dispose();
-                        relais6lblAlgSturing.Dispose();
-                        relais7lblAlgSturing.Dispose();
-                        relais8lblAlgSturing.Dispose();
-
-                        relais9lblAlgSturing.Dispose();
-                        relais10lblAlgSturing.Dispose();
-                        relais11lblAlgSturing.Dispose();
-                        relais12lblAlgSturing.Dispose();
-                        relais13lblAlgSturing.Dispose();
-                        relais14lblAlgSturing.Dispose();
-                        relais15lblAlgSturing.Dispose();
-                        relais16lblAlgSturing.Dispose();
-
-                        cbRelaisKaartAlgFoutRelais1.Dispose();
-                        cbRelaisKaartAlgFoutRelais2.Dispose();
-                        cbRelaisKaartAlgFoutRelais3.Dispose();
-                        cbRelaisKaartAlgFoutRelais4.Dispose();
-                        cbRelaisKaartAlgFoutRelais5.Dispose();
-                        cbRelaisKaartAlgFoutRelais6.Dispose();
-                        cbRelaisKaartAlgFoutRelais7.Dispose();
-                        cbRelaisKaartAlgFoutRelais8.Dispose();
-
-                        cbRelaisKaartAlgFoutRelais9.Dispose();
-                        cbRelaisKaartAlgFoutRelais10.Dispose();
-                        cbRelaisKaartAlgFoutRelais11.Dispose();
-                        cbRelaisKaartAlgFoutRelais12.Dispose();
-                        cbRelaisKaartAlgFoutRelais13.Dispose();
-                        cbRelaisKaartAlgFoutRelais14.Dispose();
-                        cbRelaisKaartAlgFoutRelais15.Dispose();
-                        cbRelaisKaartAlgFoutRelais16.Dispose();
-
-                        cbRelaisKaartAlgAlarmRelais1.Dispose();
-                        cbRelaisKaartAlgAlarmRelais2.Dispose();
-                        cbRelaisKaartAlgAlarmRelais3.Dispose();
-                        cbRelaisKaartAlgAlarmRelais4.Dispose();
-                        cbRelaisKaartAlgAlarmRelais5.Dispose();
-                        cbRelaisKaartAlgAlarmRelais6.Dispose();
-                        cbRelaisKaartAlgAlarmRelais7.Dispose();
-                        cbRelaisKaartAlgAlarmRelais8.Dispose();
-
-                        cbRelaisKaartAlgAlarmRelais9.Dispose();
-                        cbRelaisKaartAlgAlarmRelais10.Dispose();
-                        cbRelaisKaartAlgAlarmRelais11.Dispose();
-                        cbRelaisKaartAlgAlarmRelais12.Dispose();
-                        cbRelaisKaartAlgAlarmRelais13.Dispose();
-                        cbRelaisKaartAlgAlarmRelais14.Dispose();
-                        cbRelaisKaartAlgAlarmRelais15.Dispose();
-                        cbRelaisKaartAlgAlarmRelais16.Dispose();
-
-                        cbRelaisKaartOnOfRelais1.Dispose();
-                        cbRelaisKaartOnOfRelais2.Dispose();
-                        cbRelaisKaartOnOfRelais3.Dispose();
-                        cbRelaisKaartOnOfRelais4.Dispose();
-                        cbRelaisKaartOnOfRelais5.Dispose();
-                        cbRelaisKaartOnOfRelais6.Dispose();
-                        cbRelaisKaartOnOfRelais7.Dispose();
-                        cbRelaisKaartOnOfRelais8.Dispose();
-
-                        cbRelaisKaartOnOfRelais9.Dispose();
-                        cbRelaisKaartOnOfRelais10.Dispose();
-                        cbRelaisKaartOnOfRelais11.Dispose();
-                        cbRelaisKaartOnOfRelais12.Dispose();
-                        cbRelaisKaartOnOfRelais13.Dispose();
-                        cbRelaisKaartOnOfRelais14.Dispose();
-                        cbRelaisKaartOnOfRelais15.Dispose();
-                        cbRelaisKaartOnOfRelais16.Dispose();
-
-                        cbRelaisKaartVoedingsfoutRelais1.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais2.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais3.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais4.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais5.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais6.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais7.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais8.Dispose();
-
-                        cbRelaisKaartVoedingsfoutRelais9.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais10.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais11.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais12.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais13.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais14.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais15.Dispose();
-                        cbRelaisKaartVoedingsfoutRelais16.Dispose();
-
-                        cbRelaisKaartResetRelais1.Dispose();
-                        cbRelaisKaartResetRelais2.Dispose();
-                        cbRelaisKaartResetRelais3.Dispose();
-                        cbRelaisKaartResetRelais4.Dispose();
-                        cbRelaisKaartResetRelais5.Dispose();
-                        cbRelaisKaartResetRelais6.Dispose();
-                        cbRelaisKaartResetRelais7.Dispose();
-                        cbRelaisKaartResetRelais8.Dispose();
-
-                        cbRelaisKaartResetRelais9.Dispose();
-                        cbRelaisKaartResetRelais10.Dispose();
-                        cbRelaisKaartResetRelais11.Dispose();
-                        cbRelaisKaartResetRelais12.Dispose();
-                        cbRelaisKaartResetRelais13.Dispose();
-                        cbRelaisKaartResetRelais14.Dispose();
-                        cbRelaisKaartResetRelais15.Dispose();
-                        cbRelaisKaartResetRelais16.Dispose();
-
-                        cbRelaisKaartNoodstopRelais1.Dispose();
-                        cbRelaisKaartNoodstopRelais2.Dispose();
-                        cbRelaisKaartNoodstopRelais3.Dispose();
-                        cbRelaisKaartNoodstopRelais4.Dispose();
-                        cbRelaisKaartNoodstopRelais5.Dispose();
-                        cbRelaisKaartNoodstopRelais6.Dispose();
-                        cbRelaisKaartNoodstopRelais7.Dispose();
-                        cbRelaisKaartNoodstopRelais8.Dispose();
-
-                        cbRelaisKaartNoodstopRelais9.Dispose();
-                        cbRelaisKaartNoodstopRelais10.Dispose();
-                        cbRelaisKaartNoodstopRelais11.Dispose();
-                        cbRelaisKaartNoodstopRelais12.Dispose();
-                        cbRelaisKaartNoodstopRelais13.Dispose();
-                        cbRelaisKaartNoodstopRelais14.Dispose();
-                        cbRelaisKaartNoodstopRelais15.Dispose();
-                        cbRelaisKaartNoodstopRelais16.Dispose();
-
-                        // This width is overwritten further down by the 656-based width, so only
-                        // the final value takes effect.
-                        gbAlgSturingen.Width = (int)((659d * _ScaleX) + 0.5);
-
-                        // Tab page 2 has its autoscroll turned off, and the horizontal margin and
-                        // minimum width are reset to 0. Otherwise the shrunken page would keep a
-                        // scrollbar sized for the removed card columns.
-                        tabControl1.TabPages[2].AutoScroll = false;
-                        System.Drawing.Size sizmar = tabControl1.TabPages[2].AutoScrollMargin;
-                        sizmar.Width = 0;
-                        tabControl1.TabPages[2].AutoScrollMargin = sizmar;
-                        System.Drawing.Size siz = tabControl1.TabPages[2].AutoScrollMinSize;
-                        siz.Width = 0;
-                        tabControl1.TabPages[2].AutoScrollMinSize = siz;
-
-
-                        // Form, tab control and group box go back to the same scaled base widths
-                        // as on the control tab: 706, 676 and 656.
-                        System.Drawing.Size siz2 = Size;
-                        siz2.Width = (int)((706d * _ScaleX) + 0.5);
-                        Size = siz2;
-                        System.Drawing.Size siz3 = tabControl1.Size;
-                        siz3.Width = (int)((676d * _ScaleX) + 0.5);
-                        tabControl1.Size = siz3;
-                        gbAlgSturingen.Width = (int)((656d * _ScaleX) + 0.5);
+                        RuimRelaiskaartAlgSturingOp();
                     }
                 }
             }
@@ -489,6 +200,316 @@ namespace PCconfig_MD748
             {
                 MessageBox.Show(txtGeenrelKaarten, txtError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// Takes the relay-card columns off the Sturingen page once no card is left, and shrinks
+        /// the window back to its base width.
+        /// </summary>
+        private void RuimRelaiskaartSturingOp()
+        {
+            // Disposed controls cannot be used again, so a later card add must build all of these
+            // controls anew: eertekeersturing, set to false below, tells MaakRelaiskaartSturing's
+            // callers that they are gone.
+            cmbRelaisKaartSturing.Dispose();
+            canvasSturing.Dispose();
+            lijnSturing.Dispose();
+            labeltextSturing.Dispose();
+
+            labelAdresSturing.Dispose();
+            tbAdresSturing.Dispose();
+
+            relais1lblSturing.Dispose();
+            relais2lblSturing.Dispose();
+            relais3lblSturing.Dispose();
+            relais4lblSturing.Dispose();
+            relais5lblSturing.Dispose();
+            relais6lblSturing.Dispose();
+            relais7lblSturing.Dispose();
+            relais8lblSturing.Dispose();
+
+            relais9lblSturing.Dispose();
+            relais10lblSturing.Dispose();
+            relais11lblSturing.Dispose();
+            relais12lblSturing.Dispose();
+            relais13lblSturing.Dispose();
+            relais14lblSturing.Dispose();
+            relais15lblSturing.Dispose();
+            relais16lblSturing.Dispose();
+
+            cbRelaisKaartFoutRelais1.Dispose();
+            cbRelaisKaartFoutRelais2.Dispose();
+            cbRelaisKaartFoutRelais3.Dispose();
+            cbRelaisKaartFoutRelais4.Dispose();
+            cbRelaisKaartFoutRelais5.Dispose();
+            cbRelaisKaartFoutRelais6.Dispose();
+            cbRelaisKaartFoutRelais7.Dispose();
+            cbRelaisKaartFoutRelais8.Dispose();
+
+            cbRelaisKaartFoutRelais9.Dispose();
+            cbRelaisKaartFoutRelais10.Dispose();
+            cbRelaisKaartFoutRelais11.Dispose();
+            cbRelaisKaartFoutRelais12.Dispose();
+            cbRelaisKaartFoutRelais13.Dispose();
+            cbRelaisKaartFoutRelais14.Dispose();
+            cbRelaisKaartFoutRelais15.Dispose();
+            cbRelaisKaartFoutRelais16.Dispose();
+
+            cbRelaisKaartAlarm1Relais1.Dispose();
+            cbRelaisKaartAlarm1Relais2.Dispose();
+            cbRelaisKaartAlarm1Relais3.Dispose();
+            cbRelaisKaartAlarm1Relais4.Dispose();
+            cbRelaisKaartAlarm1Relais5.Dispose();
+            cbRelaisKaartAlarm1Relais6.Dispose();
+            cbRelaisKaartAlarm1Relais7.Dispose();
+            cbRelaisKaartAlarm1Relais8.Dispose();
+
+            cbRelaisKaartAlarm1Relais9.Dispose();
+            cbRelaisKaartAlarm1Relais10.Dispose();
+            cbRelaisKaartAlarm1Relais11.Dispose();
+            cbRelaisKaartAlarm1Relais12.Dispose();
+            cbRelaisKaartAlarm1Relais13.Dispose();
+            cbRelaisKaartAlarm1Relais14.Dispose();
+            cbRelaisKaartAlarm1Relais15.Dispose();
+            cbRelaisKaartAlarm1Relais16.Dispose();
+
+            cbRelaisKaartAlarm2Relais1.Dispose();
+            cbRelaisKaartAlarm2Relais2.Dispose();
+            cbRelaisKaartAlarm2Relais3.Dispose();
+            cbRelaisKaartAlarm2Relais4.Dispose();
+            cbRelaisKaartAlarm2Relais5.Dispose();
+            cbRelaisKaartAlarm2Relais6.Dispose();
+            cbRelaisKaartAlarm2Relais7.Dispose();
+            cbRelaisKaartAlarm2Relais8.Dispose();
+
+            cbRelaisKaartAlarm2Relais9.Dispose();
+            cbRelaisKaartAlarm2Relais10.Dispose();
+            cbRelaisKaartAlarm2Relais11.Dispose();
+            cbRelaisKaartAlarm2Relais12.Dispose();
+            cbRelaisKaartAlarm2Relais13.Dispose();
+            cbRelaisKaartAlarm2Relais14.Dispose();
+            cbRelaisKaartAlarm2Relais15.Dispose();
+            cbRelaisKaartAlarm2Relais16.Dispose();
+
+            cbRelaisKaartAlarm3Relais1.Dispose();
+            cbRelaisKaartAlarm3Relais2.Dispose();
+            cbRelaisKaartAlarm3Relais3.Dispose();
+            cbRelaisKaartAlarm3Relais4.Dispose();
+            cbRelaisKaartAlarm3Relais5.Dispose();
+            cbRelaisKaartAlarm3Relais6.Dispose();
+            cbRelaisKaartAlarm3Relais7.Dispose();
+            cbRelaisKaartAlarm3Relais8.Dispose();
+
+            cbRelaisKaartAlarm3Relais9.Dispose();
+            cbRelaisKaartAlarm3Relais10.Dispose();
+            cbRelaisKaartAlarm3Relais11.Dispose();
+            cbRelaisKaartAlarm3Relais12.Dispose();
+            cbRelaisKaartAlarm3Relais13.Dispose();
+            cbRelaisKaartAlarm3Relais14.Dispose();
+            cbRelaisKaartAlarm3Relais15.Dispose();
+            cbRelaisKaartAlarm3Relais16.Dispose();
+
+            cbRelaisKaartAlarm4Relais1.Dispose();
+            cbRelaisKaartAlarm4Relais2.Dispose();
+            cbRelaisKaartAlarm4Relais3.Dispose();
+            cbRelaisKaartAlarm4Relais4.Dispose();
+            cbRelaisKaartAlarm4Relais5.Dispose();
+            cbRelaisKaartAlarm4Relais6.Dispose();
+            cbRelaisKaartAlarm4Relais7.Dispose();
+            cbRelaisKaartAlarm4Relais8.Dispose();
+
+            cbRelaisKaartAlarm4Relais9.Dispose();
+            cbRelaisKaartAlarm4Relais10.Dispose();
+            cbRelaisKaartAlarm4Relais11.Dispose();
+            cbRelaisKaartAlarm4Relais12.Dispose();
+            cbRelaisKaartAlarm4Relais13.Dispose();
+            cbRelaisKaartAlarm4Relais14.Dispose();
+            cbRelaisKaartAlarm4Relais15.Dispose();
+            cbRelaisKaartAlarm4Relais16.Dispose();
+
+            System.Drawing.Size siz = Size;
+            // Base widths are given in unscaled pixels and multiplied by _ScaleX.
+            // Adding 0.5 before the int cast rounds to the nearest pixel. With _ScaleX
+            // 1.25, 706 * 1.25 = 882.5, and the result is 883.
+            siz.Width = (int)((706d * _ScaleX) + 0.5);
+            Size = siz;
+            System.Drawing.Size siz2 = tabControl1.Size;
+            siz2.Width = (int)((676d * _ScaleX) + 0.5);
+            tabControl1.Size = siz2;
+            gbSturingen.Width = (int)((656d * _ScaleX) + 0.5);
+
+            eertekeersturing = false;
+        }
+
+        /// <summary>
+        /// Takes the relay-card columns off the Algemene sturingen page once no card is left, and
+        /// shrinks the page and the window back to their base widths.
+        /// </summary>
+        private void RuimRelaiskaartAlgSturingOp()
+        {
+            // Cleared before the controls go, so later code knows the general-control
+            // controls no longer exist and must be rebuilt.
+            AlgSturingRelaiskaartGemaakt = false;
+
+            cmbRelaisKaartAlgSturing.Dispose();
+            canvasAlgSturing.Dispose();
+            lijnAlgSturing.Dispose();
+            labeltextAlgSturing.Dispose();
+
+            labelAdresAlgSturing.Dispose();
+            tbAdresAlgSturing.Dispose();
+
+            relais1lblAlgSturing.Dispose();
+            relais2lblAlgSturing.Dispose();
+            relais3lblAlgSturing.Dispose();
+            relais4lblAlgSturing.Dispose();
+            relais5lblAlgSturing.Dispose();
+            relais6lblAlgSturing.Dispose();
+            relais7lblAlgSturing.Dispose();
+            relais8lblAlgSturing.Dispose();
+
+            relais9lblAlgSturing.Dispose();
+            relais10lblAlgSturing.Dispose();
+            relais11lblAlgSturing.Dispose();
+            relais12lblAlgSturing.Dispose();
+            relais13lblAlgSturing.Dispose();
+            relais14lblAlgSturing.Dispose();
+            relais15lblAlgSturing.Dispose();
+            relais16lblAlgSturing.Dispose();
+
+            cbRelaisKaartAlgFoutRelais1.Dispose();
+            cbRelaisKaartAlgFoutRelais2.Dispose();
+            cbRelaisKaartAlgFoutRelais3.Dispose();
+            cbRelaisKaartAlgFoutRelais4.Dispose();
+            cbRelaisKaartAlgFoutRelais5.Dispose();
+            cbRelaisKaartAlgFoutRelais6.Dispose();
+            cbRelaisKaartAlgFoutRelais7.Dispose();
+            cbRelaisKaartAlgFoutRelais8.Dispose();
+
+            cbRelaisKaartAlgFoutRelais9.Dispose();
+            cbRelaisKaartAlgFoutRelais10.Dispose();
+            cbRelaisKaartAlgFoutRelais11.Dispose();
+            cbRelaisKaartAlgFoutRelais12.Dispose();
+            cbRelaisKaartAlgFoutRelais13.Dispose();
+            cbRelaisKaartAlgFoutRelais14.Dispose();
+            cbRelaisKaartAlgFoutRelais15.Dispose();
+            cbRelaisKaartAlgFoutRelais16.Dispose();
+
+            cbRelaisKaartAlgAlarmRelais1.Dispose();
+            cbRelaisKaartAlgAlarmRelais2.Dispose();
+            cbRelaisKaartAlgAlarmRelais3.Dispose();
+            cbRelaisKaartAlgAlarmRelais4.Dispose();
+            cbRelaisKaartAlgAlarmRelais5.Dispose();
+            cbRelaisKaartAlgAlarmRelais6.Dispose();
+            cbRelaisKaartAlgAlarmRelais7.Dispose();
+            cbRelaisKaartAlgAlarmRelais8.Dispose();
+
+            cbRelaisKaartAlgAlarmRelais9.Dispose();
+            cbRelaisKaartAlgAlarmRelais10.Dispose();
+            cbRelaisKaartAlgAlarmRelais11.Dispose();
+            cbRelaisKaartAlgAlarmRelais12.Dispose();
+            cbRelaisKaartAlgAlarmRelais13.Dispose();
+            cbRelaisKaartAlgAlarmRelais14.Dispose();
+            cbRelaisKaartAlgAlarmRelais15.Dispose();
+            cbRelaisKaartAlgAlarmRelais16.Dispose();
+
+            cbRelaisKaartOnOfRelais1.Dispose();
+            cbRelaisKaartOnOfRelais2.Dispose();
+            cbRelaisKaartOnOfRelais3.Dispose();
+            cbRelaisKaartOnOfRelais4.Dispose();
+            cbRelaisKaartOnOfRelais5.Dispose();
+            cbRelaisKaartOnOfRelais6.Dispose();
+            cbRelaisKaartOnOfRelais7.Dispose();
+            cbRelaisKaartOnOfRelais8.Dispose();
+
+            cbRelaisKaartOnOfRelais9.Dispose();
+            cbRelaisKaartOnOfRelais10.Dispose();
+            cbRelaisKaartOnOfRelais11.Dispose();
+            cbRelaisKaartOnOfRelais12.Dispose();
+            cbRelaisKaartOnOfRelais13.Dispose();
+            cbRelaisKaartOnOfRelais14.Dispose();
+            cbRelaisKaartOnOfRelais15.Dispose();
+            cbRelaisKaartOnOfRelais16.Dispose();
+
+            cbRelaisKaartVoedingsfoutRelais1.Dispose();
+            cbRelaisKaartVoedingsfoutRelais2.Dispose();
+            cbRelaisKaartVoedingsfoutRelais3.Dispose();
+            cbRelaisKaartVoedingsfoutRelais4.Dispose();
+            cbRelaisKaartVoedingsfoutRelais5.Dispose();
+            cbRelaisKaartVoedingsfoutRelais6.Dispose();
+            cbRelaisKaartVoedingsfoutRelais7.Dispose();
+            cbRelaisKaartVoedingsfoutRelais8.Dispose();
+
+            cbRelaisKaartVoedingsfoutRelais9.Dispose();
+            cbRelaisKaartVoedingsfoutRelais10.Dispose();
+            cbRelaisKaartVoedingsfoutRelais11.Dispose();
+            cbRelaisKaartVoedingsfoutRelais12.Dispose();
+            cbRelaisKaartVoedingsfoutRelais13.Dispose();
+            cbRelaisKaartVoedingsfoutRelais14.Dispose();
+            cbRelaisKaartVoedingsfoutRelais15.Dispose();
+            cbRelaisKaartVoedingsfoutRelais16.Dispose();
+
+            cbRelaisKaartResetRelais1.Dispose();
+            cbRelaisKaartResetRelais2.Dispose();
+            cbRelaisKaartResetRelais3.Dispose();
+            cbRelaisKaartResetRelais4.Dispose();
+            cbRelaisKaartResetRelais5.Dispose();
+            cbRelaisKaartResetRelais6.Dispose();
+            cbRelaisKaartResetRelais7.Dispose();
+            cbRelaisKaartResetRelais8.Dispose();
+
+            cbRelaisKaartResetRelais9.Dispose();
+            cbRelaisKaartResetRelais10.Dispose();
+            cbRelaisKaartResetRelais11.Dispose();
+            cbRelaisKaartResetRelais12.Dispose();
+            cbRelaisKaartResetRelais13.Dispose();
+            cbRelaisKaartResetRelais14.Dispose();
+            cbRelaisKaartResetRelais15.Dispose();
+            cbRelaisKaartResetRelais16.Dispose();
+
+            cbRelaisKaartNoodstopRelais1.Dispose();
+            cbRelaisKaartNoodstopRelais2.Dispose();
+            cbRelaisKaartNoodstopRelais3.Dispose();
+            cbRelaisKaartNoodstopRelais4.Dispose();
+            cbRelaisKaartNoodstopRelais5.Dispose();
+            cbRelaisKaartNoodstopRelais6.Dispose();
+            cbRelaisKaartNoodstopRelais7.Dispose();
+            cbRelaisKaartNoodstopRelais8.Dispose();
+
+            cbRelaisKaartNoodstopRelais9.Dispose();
+            cbRelaisKaartNoodstopRelais10.Dispose();
+            cbRelaisKaartNoodstopRelais11.Dispose();
+            cbRelaisKaartNoodstopRelais12.Dispose();
+            cbRelaisKaartNoodstopRelais13.Dispose();
+            cbRelaisKaartNoodstopRelais14.Dispose();
+            cbRelaisKaartNoodstopRelais15.Dispose();
+            cbRelaisKaartNoodstopRelais16.Dispose();
+
+            // This width is overwritten further down by the 656-based width, so only
+            // the final value takes effect.
+            gbAlgSturingen.Width = (int)((659d * _ScaleX) + 0.5);
+
+            // Tab page 2 has its autoscroll turned off, and the horizontal margin and
+            // minimum width are reset to 0. Otherwise the shrunken page would keep a
+            // scrollbar sized for the removed card columns.
+            tabControl1.TabPages[2].AutoScroll = false;
+            System.Drawing.Size sizmar = tabControl1.TabPages[2].AutoScrollMargin;
+            sizmar.Width = 0;
+            tabControl1.TabPages[2].AutoScrollMargin = sizmar;
+            System.Drawing.Size siz = tabControl1.TabPages[2].AutoScrollMinSize;
+            siz.Width = 0;
+            tabControl1.TabPages[2].AutoScrollMinSize = siz;
+
+
+            // Form, tab control and group box go back to the same scaled base widths
+            // as on the control tab: 706, 676 and 656.
+            System.Drawing.Size siz2 = Size;
+            siz2.Width = (int)((706d * _ScaleX) + 0.5);
+            Size = siz2;
+            System.Drawing.Size siz3 = tabControl1.Size;
+            siz3.Width = (int)((676d * _ScaleX) + 0.5);
+            tabControl1.Size = siz3;
+            gbAlgSturingen.Width = (int)((656d * _ScaleX) + 0.5);
         }
     }
 }

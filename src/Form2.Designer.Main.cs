@@ -9,7 +9,7 @@ namespace PCconfig_MD748
         /// <summary>
         /// Builds the window: five tab pages (zones, controls per zone, general controls, relay-card
         /// outputs, general settings) with OK and Annuleren below. The relay-card columns of the
-        /// second and third page are made at run time when a card is added. Positions and sizes are
+        /// second and third page are made at run time while cards exist. Positions and sizes are
         /// given unscaled and multiplied by _ScaleX and _ScaleY, as the run-time code does.
         /// </summary>
         private void InitializeComponent()
@@ -40,8 +40,8 @@ namespace PCconfig_MD748
             this.button1 = MaakKnop(this.tabZones, "<", 280, 11, 30, this.button1_Click);
             this.button3 = MaakKnop(this.tabZones, ">", 315, 11, 30, this.button3_Click);
             this.lblZonesNaam = MaakLabel(this.tabZones, "Naam :", 10, 45, 105);
-            this.txtZonesNaam = MaakTekstvak(this.tabZones, 120, 42, 150, null);
-            this.cbZonesActief = MaakCheckBox(this.tabZones, "Actief", 120, 70, 150, null);
+            this.txtZonesNaam = MaakTekstvak(this.tabZones, 120, 42, 150, this.txtZonesNaam_LostFocus);
+            this.cbZonesActief = MaakCheckBox(this.tabZones, "Actief", 120, 70, 150, this.cbZonesActief_CheckedChanged);
             this.lblZonesType = MaakLabel(this.tabZones, "Type :", 10, 100, 105);
             this.cmbZonesType = MaakKeuzelijst(this.tabZones, 120, 97, 150, this.cmbZonesType_SelectedIndexChanged);
             this.cmbZonesType.Items.AddRange(new object[] { "% LEL", "ppm" });
@@ -61,9 +61,9 @@ namespace PCconfig_MD748
             this.lblZonesOpen = MaakLabel(this.tabZones, "Open lus :", 290, 165, 125);
             this.numZonesOpen = MaakGetal(this.tabZones, 420, 162, 80, 65535, this.numZonesOpen_ValueChanged, this.numZonesOpen_LostFocus);
             this.lblZones0Procent = MaakLabel(this.tabZones, "Kalibratie 0 % :", 290, 195, 125);
-            this.numericUpDown0Procent = MaakGetal(this.tabZones, 420, 192, 80, 65535, null, null);
+            this.numericUpDown0Procent = MaakGetal(this.tabZones, 420, 192, 80, 65535, null, this.numericUpDown0Procent_LostFocus);
             this.lblZones100Procent = MaakLabel(this.tabZones, "Kalibratie 100 % :", 290, 225, 125);
-            this.numericUpDownHonderdProcent = MaakGetal(this.tabZones, 420, 222, 80, 65535, null, null);
+            this.numericUpDownHonderdProcent = MaakGetal(this.tabZones, 420, 222, 80, 65535, null, this.numericUpDownHonderdProcent_LostFocus);
             this.button4 = MaakKnop(this.tabZones, "Standaard kalibratie", 290, 260, 210, this.button4_Click);
 
             // Sturingen per zone: the panel's own outputs left of x = 450, the relay-card columns
@@ -215,6 +215,10 @@ namespace PCconfig_MD748
             this.cbNoodstopRelais7 = MaakCheckBox(this.gbAlgSturingen, "", 332, 297, 15, this.cbNoodstopRelais7_CheckedChanged);
             this.cbNoodstopOC1 = MaakCheckBox(this.gbAlgSturingen, "", 364, 297, 15, null);
             this.cbNoodstopOC2 = MaakCheckBox(this.gbAlgSturingen, "", 396, 297, 15, null);
+            // Only relay 1 of the panel (or a card's relay) can be picked as the emergency-stop
+            // output; the other boxes only show a value the configuration already holds.
+            foreach (CheckBox box in new CheckBox[] { this.cbNoodstopRelais2, this.cbNoodstopRelais3, this.cbNoodstopRelais4, this.cbNoodstopRelais5, this.cbNoodstopRelais6, this.cbNoodstopRelais7, this.cbNoodstopOC1, this.cbNoodstopOC2 })
+                box.Enabled = false;
 
             // Uitgangen relaiskaart: the settings of each relay of the card picked in
             // cmbRelaisKaartUitgangen, relays 1-8 on the left and 9-16 on the right.
@@ -482,7 +486,7 @@ namespace PCconfig_MD748
         private CheckBox cbRelaisKaartStilteRelais7, cbRelaisKaartStilteRelais8, cbRelaisKaartStilteRelais9, cbRelaisKaartStilteRelais10, cbRelaisKaartStilteRelais11, cbRelaisKaartStilteRelais12;
         private CheckBox cbRelaisKaartStilteRelais13, cbRelaisKaartStilteRelais14, cbRelaisKaartStilteRelais15, cbRelaisKaartStilteRelais16;
 
-        // Made at run time when the first relay card is added (Form2.2.Designer.cs, Form2.5.cs).
+        // Made at run time while relay cards exist (MaakRelaiskaartSturing, MaakRelaiskaartAlgSturing).
         private ComboBox cmbRelaisKaartSturing, cmbRelaisKaartAlgSturing;
         private Microsoft.VisualBasic.PowerPacks.ShapeContainer canvasSturing, canvasAlgSturing;
         private Microsoft.VisualBasic.PowerPacks.LineShape lijnSturing, lijnAlgSturing;

@@ -101,17 +101,6 @@ namespace PCconfig_MD748
             ToonSturing(_Protocol.MD748.OnOfStuuring, cbOnOfRelais1, cbOnOfRelais2, cbOnOfRelais3, cbOnOfRelais4, cbOnOfRelais5, cbOnOfRelais6, cbOnOfRelais7, cbOnOfOC1, cbOnOfOC2);
             ToonSturing(_Protocol.MD748.VoedingsFoutStuuring, cbVoedingsfoutRelais1, cbVoedingsfoutRelais2, cbVoedingsfoutRelais3, cbVoedingsfoutRelais4, cbVoedingsfoutRelais5, cbVoedingsfoutRelais6, cbVoedingsfoutRelais7, cbVoedingsfoutOC1, cbVoedingsfoutOC2);
             ToonSturing(_Protocol.MD748.ResetSturing, cbResetRelais1, cbResetRelais2, cbResetRelais3, cbResetRelais4, cbResetRelais5, cbResetRelais6, cbResetRelais7, cbResetOC1, cbResetOC2);
-            // NoodSturingVar with bit 7 set names one of the panel's own outputs in its low
-            // nibble: 0 is OC1, 1 to 7 are relays 1 to 7 and 8 is OC2 (0xFF: none).
-            cbNoodstopOC1.Checked = _Protocol.MD748.NoodSturingVar == 0x80;
-            cbNoodstopRelais2.Checked = _Protocol.MD748.NoodSturingVar == 0x82;
-            cbNoodstopRelais3.Checked = _Protocol.MD748.NoodSturingVar == 0x83;
-            cbNoodstopRelais4.Checked = _Protocol.MD748.NoodSturingVar == 0x84;
-            cbNoodstopRelais5.Checked = _Protocol.MD748.NoodSturingVar == 0x85;
-            cbNoodstopRelais6.Checked = _Protocol.MD748.NoodSturingVar == 0x86;
-            cbNoodstopRelais7.Checked = _Protocol.MD748.NoodSturingVar == 0x87;
-            cbNoodstopOC2.Checked = _Protocol.MD748.NoodSturingVar == 0x88;
-            cbNoodstopRelais1.Checked = _Protocol.MD748.NoodSturingVar == 0x81;
 
             for (int i = 0; i < _Protocol.MD748.Zone.Length; i++)
             {
@@ -124,6 +113,19 @@ namespace PCconfig_MD748
             cmbZonesZone.SelectedIndex = 0;
             cmbSturingenZone.SelectedIndex = 0;
             VulRelaiskaartUitgangen();
+            VulRelaiskaartSturingen();
+            // NoodSturingVar with bit 7 set names one of the panel's own outputs in its low
+            // nibble: 0 is OC1, 1 to 7 are relays 1 to 7 and 8 is OC2 (0xFF: none). Relay 1's
+            // handler clears the card boxes, so these follow the card columns.
+            cbNoodstopOC1.Checked = _Protocol.MD748.NoodSturingVar == 0x80;
+            cbNoodstopRelais2.Checked = _Protocol.MD748.NoodSturingVar == 0x82;
+            cbNoodstopRelais3.Checked = _Protocol.MD748.NoodSturingVar == 0x83;
+            cbNoodstopRelais4.Checked = _Protocol.MD748.NoodSturingVar == 0x84;
+            cbNoodstopRelais5.Checked = _Protocol.MD748.NoodSturingVar == 0x85;
+            cbNoodstopRelais6.Checked = _Protocol.MD748.NoodSturingVar == 0x86;
+            cbNoodstopRelais7.Checked = _Protocol.MD748.NoodSturingVar == 0x87;
+            cbNoodstopOC2.Checked = _Protocol.MD748.NoodSturingVar == 0x88;
+            cbNoodstopRelais1.Checked = _Protocol.MD748.NoodSturingVar == 0x81;
         }
 
         /// <summary>
@@ -165,8 +167,44 @@ namespace PCconfig_MD748
                 cmbRelaisKaartUitgangen.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// Lists the relay cards on the Sturingen and Algemene sturingen pages and shows on each
+        /// the card picked there (the first when none is). The first card added builds a page's
+        /// card columns; a window opened on cards, or cards added on the other page, get them
+        /// here, and they go once no card is left. Run on Load and each time one of these pages
+        /// is opened.
+        /// </summary>
+        private void VulRelaiskaartSturingen()
+        {
+            if (_Protocol.MD748.RelaisKaart.Count == 0)
+            {
+                if (eertekeersturing)
+                    RuimRelaiskaartSturingOp();
+                if (AlgSturingRelaiskaartGemaakt)
+                    RuimRelaiskaartAlgSturingOp();
+                return;
+            }
+            if (!eertekeersturing)
+                MaakRelaiskaartSturing();
+            if (!AlgSturingRelaiskaartGemaakt)
+                MaakRelaiskaartAlgSturing();
+            foreach (ComboBox lijst in new ComboBox[] { cmbRelaisKaartSturing, cmbRelaisKaartAlgSturing })
+            {
+                int kaart = lijst.SelectedIndex;
+                lijst.Items.Clear();
+                for (int i = 0; i < _Protocol.MD748.RelaisKaart.Count; i++)
+                {
+                    lijst.Items.Add(txtrelaiskaart + _Protocol.MD748.RelaisKaart[i].RelaisKaartAdres.ToString());
+                }
+                // Selecting after the clear always raises the list's handler, which shows the card.
+                lijst.SelectedIndex = kaart >= 0 && kaart < _Protocol.MD748.RelaisKaart.Count ? kaart : 0;
+            }
+        }
+
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (tabControl1.SelectedTab == tabSturingen || tabControl1.SelectedTab == tabAlgSturingen)
+                VulRelaiskaartSturingen();
             if (tabControl1.SelectedTab == tabUitgangen)
                 VulRelaiskaartUitgangen();
         }
@@ -195,6 +233,31 @@ namespace PCconfig_MD748
             }
             _Protocol.MD748.Zone[cmbZonesZone.SelectedIndex].TypeZone = cmbZonesType.SelectedIndex == 0;
             cmbZonesZone_SelectedIndexChanged(sender, e);
+        }
+
+        /// <summary>
+        /// The zone's name, also shown in both zone lists as "number. name".
+        /// </summary>
+        private void txtZonesNaam_LostFocus(object sender, EventArgs e)
+        {
+            _Protocol.MD748.Zone[cmbZonesZone.SelectedIndex].Naam = txtZonesNaam.Text;
+            cmbSturingenZone.Items[cmbZonesZone.SelectedIndex] = (cmbZonesZone.SelectedIndex + 1).ToString() + ". " + txtZonesNaam.Text;
+            cmbZonesZone.Items[cmbZonesZone.SelectedIndex] = (cmbZonesZone.SelectedIndex + 1).ToString() + ". " + txtZonesNaam.Text;
+        }
+
+        private void cbZonesActief_CheckedChanged(object sender, EventArgs e)
+        {
+            _Protocol.MD748.Zone[cmbZonesZone.SelectedIndex].Actief = cbZonesActief.Checked;
+        }
+
+        private void numericUpDown0Procent_LostFocus(object sender, EventArgs e)
+        {
+            _Protocol.MD748.Zone[cmbZonesZone.SelectedIndex].NulCalibratie = (int) numericUpDown0Procent.Value;
+        }
+
+        private void numericUpDownHonderdProcent_LostFocus(object sender, EventArgs e)
+        {
+            _Protocol.MD748.Zone[cmbZonesZone.SelectedIndex].HonderdCalibratie = (int) numericUpDownHonderdProcent.Value;
         }
 
         /// <summary>

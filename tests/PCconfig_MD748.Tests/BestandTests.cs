@@ -31,8 +31,7 @@ namespace PCconfig_MD748.Tests
                 Veld<CheckBox>(form, "cbResetRelais6").Checked = true;
 
                 form.btnOk.PerformClick();
-                Assert.True(Panel.WaitFor(() => main.Messages.Count == 2, 3000));
-                Assert.Contains("reset relais", main.Messages[1]);
+                Assert.True(Panel.WaitFor(() => main.Messages.Exists(m => m.Contains("reset relais")), 3000));
                 Assert.True(form.Visible);
                 Veld<CheckBox>(form, "cbResetRelais6").Checked = false;
                 form.btnOk.PerformClick();

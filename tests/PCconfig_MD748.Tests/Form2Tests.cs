@@ -88,6 +88,52 @@ namespace PCconfig_MD748.Tests
         }
 
         [Fact]
+        public void WindowOpenedOnRelayCardsShowsAndStoresThemAndStoresZoneEdits()
+        {
+            var protocol = new Protocol(0);
+            for (int adres = 1; adres <= 2; adres++)
+            {
+                // As btnToevoegen_Click makes a card.
+                var kaart = new Relaiskaart { RelaisKaartAdres = adres, RelaisKaartNaam = "Relaiskaart " + adres };
+                for (int z = 0; z < 8; z++)
+                    kaart.zoneRelaiskaart[z] = new RelaiskaartZones();
+                protocol.MD748.RelaisKaart.Add(kaart);
+            }
+            protocol.MD748.RelaisKaart[1].zoneRelaiskaart[0].Alarm1StuuringRelaisKaart.Relais3 = true;
+            // Relay 1 as emergency stop: loading it runs its handler, which clears the card boxes.
+            protocol.MD748.NoodSturingVar = 0x81;
+            Form2 form = Open(protocol);
+            try
+            {
+                Veld<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                ComboBox kaarten = Veld<ComboBox>(form, "cmbRelaisKaartSturing");
+                Assert.Equal(2, kaarten.Items.Count);
+                Assert.Equal(2, Veld<ComboBox>(form, "cmbRelaisKaartAlgSturing").Items.Count);
+                Assert.False(Veld<CheckBox>(form, "cbRelaisKaartAlarm1Relais3").Checked);
+                kaarten.SelectedIndex = 1;
+                Assert.True(Veld<CheckBox>(form, "cbRelaisKaartAlarm1Relais3").Checked);
+                Assert.Equal("2", Veld<Label>(form, "tbAdresSturing").Text);
+                Veld<CheckBox>(form, "cbRelaisKaartFoutRelais5").Checked = true;
+                Assert.True(protocol.MD748.RelaisKaart[1].zoneRelaiskaart[0].FoutStuuringRelaisKaart.Relais5);
+                Assert.False(protocol.MD748.RelaisKaart[0].zoneRelaiskaart[0].FoutStuuringRelaisKaart.Relais5);
+                Assert.Equal(0x81, protocol.MD748.NoodSturingVar);
+
+                TextBox naam = Veld<TextBox>(form, "txtZonesNaam");
+                naam.Text = "Keuken";
+                Focusweg(naam);
+                Assert.Equal("Keuken", protocol.MD748.Zone[0].Naam);
+                Assert.Equal("1. Keuken", Veld<ComboBox>(form, "cmbSturingenZone").Items[0]);
+                CheckBox actief = Veld<CheckBox>(form, "cbZonesActief");
+                actief.Checked = !actief.Checked;
+                Assert.Equal(actief.Checked, protocol.MD748.Zone[0].Actief);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AddedRelayCardIsKeptOnOkAndAnnulerenGivesTheOldSettingsBack()
         {
             var protocol = new Protocol(1);
