@@ -9,6 +9,8 @@ port=$("$root/stubs/start-panel.sh" "$@")
 trap 'kill $(cat "$(dirname "$port")/pids") 2>/dev/null; rm -rf "$(dirname "$port")"' EXIT
 csharp -e "Microsoft.Win32.Registry.SetValue(@\"HKEY_CURRENT_USER\\Software\\Weldenix\\pc_md780\\Settings\", \"COM\", \"$port\");"
 cd "$root/bin/Debug/net48"
+# The program writes Windows paths such as <Documents>\MD748.dat; Mono maps the backslashes.
+export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
     mono PCconfig_MD748.exe
 else
