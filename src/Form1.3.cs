@@ -758,6 +758,8 @@ namespace PCconfig_MD748
             // Clearing the guard lets the language screen be opened again once the old one is
             // gone.
             taalCentraleKlik = false;
+            // Polling was stopped when the language screen opened, so it is resumed here.
+            CommunicatieTimer.Start();
         }
 
         // Periferie Windows

@@ -4,6 +4,8 @@ namespace PCconfig_MD748
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
+    using System.Drawing;
+    using System.Drawing.Printing;
     using System.Windows.Forms;
     using Microsoft.Win32;
     using System.IO.Ports;
@@ -288,6 +290,7 @@ namespace PCconfig_MD748
         
         private int taal;
         private int logCounter;
+        private int printRij;
         private int timeout;
         private bool einde;
         private bool next;
@@ -1233,6 +1236,11 @@ namespace PCconfig_MD748
             exportTXT.ToolTipText = txtexportTXT;
             this.toolStrip1.Items.Add((ToolStripItem)exportTXT);
 
+            ToolStripButton printTB = new ToolStripButton(PCconfig_MD748.Properties.Resources.print);
+            printTB.Click += new EventHandler(this.toolstripPrint_Click);
+            printTB.ToolTipText = txtprintTB;
+            this.toolStrip1.Items.Add((ToolStripItem)printTB);
+
             ToolStripSeparator scheidingslijn = new ToolStripSeparator();
             this.toolStrip1.Items.Add((ToolStripItem)scheidingslijn);
 
@@ -1241,6 +1249,7 @@ namespace PCconfig_MD748
 
             this.toolStrip1.Items[0].Enabled = false;
             this.toolStrip1.Items[1].Enabled = false;
+            this.toolStrip1.Items[2].Enabled = false;
 
             this.tb.Columns.Add(txtdatum);
             this.tb.Columns.Add(txttijd);
@@ -1293,7 +1302,7 @@ namespace PCconfig_MD748
                         tb.Rows.Add(row);
                     }
                 }
-                this.toolStrip1.Items[3].Text = txtlogsOntvangen;
+                this.toolStrip1.Items[4].Text = txtlogsOntvangen;
 
                 for (int i = tb.Rows.Count - 1; i >= 0; i--)
                 {
@@ -1312,6 +1321,7 @@ namespace PCconfig_MD748
                 this.setRowNumber(this.dataGridView1);
                 this.toolStrip1.Items[0].Enabled = true;
                 this.toolStrip1.Items[1].Enabled = true;
+                this.toolStrip1.Items[2].Enabled = true;
             }
         }
 
@@ -2714,6 +2724,34 @@ namespace PCconfig_MD748
 
         private void toolstripPrint_Click(object sender, EventArgs e)
         {
+            PrintDialog dialoog = new PrintDialog();
+            PrintDocument document = new PrintDocument();
+            dialoog.Document = document;
+            dialoog.AllowPrintToFile = false;
+            if (dialoog.ShowDialog() == DialogResult.OK)
+            {
+                this.printRij = 0;
+                document.PrintPage += new PrintPageEventHandler(this.document_PrintPage);
+                document.Print();
+            }
+        }
+
+        /// <summary>
+        /// The log as the window shows it, newest first: the column names on every page, then one
+        /// entry a line; printRij is the entry the next page starts with.
+        /// </summary>
+        private void document_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Font font = this.dataGridView1.Font;
+            StringFormat kolommen = new StringFormat();
+            kolommen.SetTabStops(0f, new float[] { 90f, 70f, 250f });
+            float top = e.MarginBounds.Top;
+            e.Graphics.DrawString(string.Join("\t", txtdatum, txttijd, txtlog, txtextra), font, Brushes.Black, e.MarginBounds.Left, top, kolommen);
+            for (top += 2 * font.Height; this.printRij < this.tbReverse.Rows.Count && top + font.Height <= e.MarginBounds.Bottom; top += font.Height)
+            {
+                e.Graphics.DrawString(string.Join("\t", this.tbReverse.Rows[this.printRij++].ItemArray), font, Brushes.Black, e.MarginBounds.Left, top, kolommen);
+            }
+            e.HasMorePages = this.printRij < this.tbReverse.Rows.Count;
         }
 
         private void toolstripTXT_Click(object sender, EventArgs e)

@@ -18,6 +18,7 @@ namespace System.IO.Ports
     {
         private readonly Queue<byte> received = new Queue<byte>();
         private FileStream stream;
+        private Thread reader;
 
         public SerialPort()
         {
@@ -73,16 +74,20 @@ namespace System.IO.Ports
             }
             FileStream opened = new FileStream(PortName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
             stream = opened;
-            Thread reader = new Thread(() => Read(opened));
+            reader = new Thread(() => Read(opened));
             reader.IsBackground = true;
             reader.Start();
         }
 
+        /// <summary>
+        /// A reader still blocked in Read disposes the stream itself when it wakes: closing the
+        /// file under it would free its descriptor for the next file opened.
+        /// </summary>
         public void Close()
         {
             FileStream open = stream;
             stream = null;
-            if (open != null)
+            if (open != null && !reader.IsAlive)
             {
                 open.Dispose();
             }
@@ -112,7 +117,7 @@ namespace System.IO.Ports
             try
             {
                 int count;
-                while ((count = from.Read(buffer, 0, buffer.Length)) > 0)
+                while (stream == from && (count = from.Read(buffer, 0, buffer.Length)) > 0)
                 {
                     lock (received)
                     {
@@ -129,7 +134,14 @@ namespace System.IO.Ports
             }
             catch (Exception)
             {
-                // The port was closed under the reader.
+                // The device went away under the reader.
+            }
+            finally
+            {
+                if (stream != from)
+                {
+                    from.Dispose();
+                }
             }
         }
 

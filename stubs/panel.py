@@ -291,7 +291,7 @@ class Panel:
         when = datetime.datetime(century * 100 + year, month, day, hour, minute, second)
         self.clock_offset = when - datetime.datetime.now()
         self.state['datetime'] = when.strftime('%Y-%m-%d %H:%M:%S')
-        self.record(LOG_DATE_SET)
+        self.record(LOG_DATE_SET, [day, month] + word(when.year))     # the new date for the log
         self.acknowledge(command)
 
     def get_log(self, command, data):

@@ -61,6 +61,10 @@ namespace PCconfig_MD748.Tests
                 else if ((DateTime.Now - seen[box]).TotalMilliseconds >= 700 && box.GetType().Name == "DialogForm")
                 {
                     object dialog = box.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    if (!(dialog is FileDialog))
+                    {
+                        continue;
+                    }
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = FileName;
                     ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
                     seen.Remove(box);
