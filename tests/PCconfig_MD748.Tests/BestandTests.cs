@@ -53,6 +53,14 @@ namespace PCconfig_MD748.Tests
                 Assert.Equal(changed.Zone[0].Alarm1Drempel, opened.Zone[0].Alarm1Drempel);
                 Assert.Equal(changed.Zone[0].TypeZone, opened.Zone[0].TypeZone);
                 Assert.Contains("ppm", main.Field<RichTextBox>("richTextBox1").Text);
+
+                // Opslaan writes to the file that was opened.
+                opened.Zone[0].Alarm4Stuuring.Relais5 = false;
+                main.Click("SaveConfiguration_Click");
+                using (var stream = File.OpenRead(file))
+                {
+                    Assert.False(((Centrale)new BinaryFormatter().Deserialize(stream)).Zone[0].Alarm4Stuuring.Relais5);
+                }
             }
             File.Delete(file);
         }

@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +25,26 @@ namespace PCconfig_MD748.Tests
                 string page = main.Field<RichTextBox>("richTextBox1").Text;
                 Assert.Contains("Instellingen zones", page);
                 Assert.Contains("-  Alarm1 : 10 %", page);
+
+                // Each Nieuw item gives a copy of its own template, overwriting the one before.
+                main.Answer = DialogResult.Yes;
+                var templates = new List<string>();
+                for (int t = 0; t < 4; t++)
+                {
+                    main.Click("Nieuw" + (t + 1) + "_Click");
+                    templates.Add(Bytes(main.Field<Protocol>("_Protocol").MD748));
+                    Assert.Equal(Bytes(new Protocol(t).MD748), templates[t]);
+                }
+                Assert.Equal(4, templates.Distinct().Count());
+            }
+        }
+
+        private static string Bytes(Centrale centrale)
+        {
+            using (var stream = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(stream, centrale);
+                return Convert.ToBase64String(stream.ToArray());
             }
         }
 

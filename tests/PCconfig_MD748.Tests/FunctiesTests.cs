@@ -239,7 +239,7 @@ namespace PCconfig_MD748.Tests
                     Get<ComboBox>(communicatie, "cmbBaudrate").SelectedIndex = 1;
                     Get<Button>(communicatie, "btnOk").PerformClick();
                     Assert.True(communicatie.IsDisposed);
-                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Weldenix\pc_md780\Settings"))
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey(MainWindow.Settings))
                     {
                         Assert.Equal(keuze, key.GetValue("COM"));
                     }

@@ -14,7 +14,7 @@ namespace PCconfig_MD748.Tests
     /// </summary>
     internal sealed class MainWindow : IDisposable
     {
-        private const string Settings = @"Software\Weldenix\pc_md780\Settings";
+        internal const string Settings = @"Software\Weldenix\pc_md780\Settings";
         private readonly Timer closer = new Timer();
         public readonly Panel Panel;
         public readonly Form1 Form;
