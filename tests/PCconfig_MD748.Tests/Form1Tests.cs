@@ -65,6 +65,7 @@ namespace PCconfig_MD748.Tests
             using (var next = new MainWindow(taal: null))
             {
                 Assert.Equal("File", next.Field<MenuStrip>("menuStrip1").Items[0].Text);
+                next.Click("Nederlands_Click");
             }
         }
 
