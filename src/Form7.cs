@@ -4,7 +4,6 @@ namespace PCconfig_MD748
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Microsoft.Win32;
 
     /// <summary>
     /// Functies > On/Off: asks once a second which zones are in service (one byte per zone, 1 in
@@ -36,21 +35,7 @@ namespace PCconfig_MD748
 
         private void CheckTaal()
         {
-            // A missing key is created with the defaults NL and COM1. A missing Taal value is
-            // written as NL.
-            RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Weldenix\pc_md780\Settings", true);
-            if (key == null)
-            {
-                key = Registry.CurrentUser.CreateSubKey(@"Software\Weldenix\pc_md780\Settings");
-                key.SetValue("COM", "COM1", RegistryValueKind.String);
-            }
-            string str = (string) key.GetValue("Taal");
-            if (str == null)
-            {
-                key.SetValue("Taal", "NL", RegistryValueKind.String);
-            }
-            this.taal = (str == "FR") ? 1 : ((str == "ENG") ? 2 : 0);
-            key.Close();
+            this.taal = Taalkeuze.Lees();
         }
 
         private void Form7_Load(object sender, EventArgs e)

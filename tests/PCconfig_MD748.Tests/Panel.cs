@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
@@ -94,27 +93,18 @@ namespace PCconfig_MD748.Tests
         }
 
         /// <summary>
-        /// The folder holding PCconfig_MD748.csproj, found above the test assembly or, for a build
-        /// outside the repository, above this source file.
+        /// The folder holding PCconfig_MD748.csproj, found above the test assembly.
         /// </summary>
         private static string Root()
         {
-            foreach (string start in new[] { typeof(Panel).Assembly.Location, SourceFile() })
+            for (string d = Path.GetDirectoryName(typeof(Panel).Assembly.Location); d != null; d = Path.GetDirectoryName(d))
             {
-                for (string d = Path.GetDirectoryName(start); d != null; d = Path.GetDirectoryName(d))
+                if (File.Exists(Path.Combine(d, "PCconfig_MD748.csproj")))
                 {
-                    if (File.Exists(Path.Combine(d, "PCconfig_MD748.csproj")))
-                    {
-                        return d;
-                    }
+                    return d;
                 }
             }
             throw new DirectoryNotFoundException("PCconfig_MD748.csproj not found");
-        }
-
-        private static string SourceFile([CallerFilePath] string path = "")
-        {
-            return path;
         }
     }
 }
