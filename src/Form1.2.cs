@@ -360,6 +360,29 @@ namespace PCconfig_MD748
                     }
                 }
 
+                if (_Protocol.MD748.RelaisKaart[j].ResetSturingRelaisKaart.Relais4)
+                {
+                    if ((_Protocol.MD748.RelaisKaart[j].AfvallenBijStilteRelaisKaart.Relais4) ||
+                        (_Protocol.MD748.RelaisKaart[j].AlgAlarmStuuringRelaisKaart.Relais4) ||
+                        (_Protocol.MD748.RelaisKaart[j].AlgFoutStuuringRelaisKaart.Relais4) ||
+                        (_Protocol.MD748.RelaisKaart[j].OnOfStuuringRelaisKaart.Relais4) ||
+                        (_Protocol.MD748.RelaisKaart[j].VoedingsFoutStuuringRelaisKaart.Relais4))
+                        return true;
+
+                    i = 0;
+                    while (i < 8)
+                    {
+                        if ((_Protocol.MD748.RelaisKaart[j].zoneRelaiskaart[i].Alarm1StuuringRelaisKaart.Relais4) ||
+                            (_Protocol.MD748.RelaisKaart[j].zoneRelaiskaart[i].Alarm2StuuringRelaisKaart.Relais4) ||
+                            (_Protocol.MD748.RelaisKaart[j].zoneRelaiskaart[i].Alarm3StuuringRelaisKaart.Relais4) ||
+                            (_Protocol.MD748.RelaisKaart[j].zoneRelaiskaart[i].Alarm4StuuringRelaisKaart.Relais4) ||
+                            (_Protocol.MD748.RelaisKaart[j].zoneRelaiskaart[i].FoutStuuringRelaisKaart.Relais4))
+                            return true;
+
+                        i += 1;
+                    }
+                }
+
                 if (_Protocol.MD748.RelaisKaart[j].ResetSturingRelaisKaart.Relais5)
                 {
                     if ((_Protocol.MD748.RelaisKaart[j].AfvallenBijStilteRelaisKaart.Relais5) ||

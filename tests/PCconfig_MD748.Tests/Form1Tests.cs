@@ -98,6 +98,8 @@ namespace PCconfig_MD748.Tests
                 }
                 Assert.True(conflict("CheckResetRelais", c => c.ResetSturing.Relais6 = true));
                 Assert.True(conflict("CheckResetRelais", c => { c.RelaisKaart[0].ResetSturingRelaisKaart.Relais3 = true; c.RelaisKaart[0].zoneRelaiskaart[7].Alarm2StuuringRelaisKaart.Relais3 = true; }));
+                Assert.True(conflict("CheckResetRelais", c => { c.RelaisKaart[0].ResetSturingRelaisKaart.Relais4 = true; c.RelaisKaart[0].AfvallenBijStilteRelaisKaart.Relais4 = true; }));
+                Assert.True(conflict("CheckResetRelais", c => { c.RelaisKaart[0].ResetSturingRelaisKaart.Relais4 = true; c.RelaisKaart[0].zoneRelaiskaart[0].Alarm1StuuringRelaisKaart.Relais4 = true; }));
                 Assert.True(conflict("OnOfStilteControle", c => c.OnOfStuuring.Relais6 = true));
                 Assert.True(conflict("AlgFoutNonLatch", c => c.AlgFoutStuuring.Relais2 = true));
                 Assert.True(conflict("AlgAlarmNonLatch", c => { c.RelaisKaart[0].AlgAlarmStuuringRelaisKaart.Relais16 = true; c.RelaisKaart[0].LatchInstellingRelaisKaart.Relais16 = true; }));
