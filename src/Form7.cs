@@ -18,7 +18,7 @@ namespace PCconfig_MD748
         private Button[] btnUit = new Button[8];
         private Timer refresh = new Timer();
         /// <summary>
-        /// The bytes last reported by the panel; a switch changes one of them and sends them all.
+        /// The bytes last reported by the panel or last sent; a switch changes one of them and sends them all.
         /// </summary>
         private byte[] inUit = new byte[8];
         private Protocol protocol;
@@ -110,19 +110,19 @@ namespace PCconfig_MD748
 
         private void btnInUit_Click(object sender, EventArgs e)
         {
-            byte[] zones = (byte[]) this.inUit.Clone();
             for (int i = 0; i < 8; i++)
             {
                 if (sender == this.btnIn[i])
                 {
-                    zones[i] = 1;
+                    this.inUit[i] = 1;
                 }
                 else if (sender == this.btnUit[i])
                 {
-                    zones[i] = 0;
+                    this.inUit[i] = 0;
                 }
             }
-            this.protocol.ZendInUitDienst(zones);
+            this.UpdateButtons();
+            this.protocol.ZendInUitDienst(this.inUit);
         }
 
         private void InitializeComponent()

@@ -195,10 +195,9 @@ namespace PCconfig_MD748.Tests
                 Assert.True(Panel.WaitFor(() => Get<GroupBox>(onOf, "gbInUitDienst").Enabled, 5000));
                 Button[] uit = Get<Button[]>(onOf, "btnUit");
                 uit[2].PerformClick();
-                Assert.True(Panel.WaitFor(() => uit[2].BackColor == Color.Orange, 5000));
                 uit[5].PerformClick();
-                Assert.True(Panel.WaitFor(() => uit[5].BackColor == Color.Orange, 5000));
-                Assert.Equal(new[] { 1, 1, 0, 1, 1, 0, 1, 1 }, ((ArrayList)main.Panel.State()["in_service"]).Cast<int>());
+                Assert.True(uit[2].BackColor == Color.Orange && uit[5].BackColor == Color.Orange);
+                Assert.True(Panel.WaitFor(() => ((ArrayList)main.Panel.State()["in_service"]).Cast<int>().SequenceEqual(new[] { 1, 1, 0, 1, 1, 0, 1, 1 }), 5000));
                 Close(main, onOf);
 
                 main.Click("InUitTest_Click");
