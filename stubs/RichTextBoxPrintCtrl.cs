@@ -25,7 +25,7 @@ namespace RichTextBoxPrintCtrl
                 {
                     int end = Text.IndexOf('\n', index, charTo - index);
                     string line = Text.Substring(index, (end < 0 ? charTo : end) - index).TrimEnd('\r');
-                    e.Graphics.DrawString(line, font, Brushes.Black, new RectangleF(area.Left, top, area.Width, font.Height));
+                    e.Graphics.DrawString(line, font, Brushes.Black, area.Left, top);
                     top += font.Height;
                     index = end < 0 ? charTo : end + 1;
                 }
