@@ -667,7 +667,7 @@ namespace PCconfig_MD748
 
         private void DetectorTest2_Disposed(object sender, System.EventArgs e)
         {
-            if (!DetectorTest.Visible & !DetectorTest.Visible)
+            if (!DetectorTest.Visible & !Analoog.Visible & !InUitDienst.Visible)
             {
                 CommunicatieTimer.Start();
             }
