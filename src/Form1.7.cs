@@ -29,28 +29,27 @@ namespace PCconfig_MD748
         }
 
         /// <summary>
-        /// Every relay adds 1, so the result is a count of active relays from 0 to 16, not a bit
-        /// mask.
+        /// Packs relays 1 to 16 into bits 0 to 15 of a bit mask.
         /// </summary>
         private int MakeCharRelaiskaartSturing(RelaiskaartSturingen st)
         {
             int b = 0;
             b += st.Relais1 ? 1 : 0;
-            b += st.Relais2 ? 1 : 0;
-            b += st.Relais3 ? 1 : 0;
-            b += st.Relais4 ? 1 : 0;
-            b += st.Relais5 ? 1 : 0;
-            b += st.Relais6 ? 1 : 0;
-            b += st.Relais7 ? 1 : 0;
-            b += st.Relais8 ? 1 : 0;
-            b += st.Relais9 ? 1 : 0;
-            b += st.Relais10 ? 1 : 0;
-            b += st.Relais11 ? 1 : 0;
-            b += st.Relais12 ? 1 : 0;
-            b += st.Relais13 ? 1 : 0;
-            b += st.Relais14 ? 1 : 0;
-            b += st.Relais15 ? 1 : 0;
-            b += st.Relais16 ? 1 : 0;
+            b += st.Relais2 ? 2 : 0;
+            b += st.Relais3 ? 4 : 0;
+            b += st.Relais4 ? 8 : 0;
+            b += st.Relais5 ? 16 : 0;
+            b += st.Relais6 ? 32 : 0;
+            b += st.Relais7 ? 64 : 0;
+            b += st.Relais8 ? 128 : 0;
+            b += st.Relais9 ? 256 : 0;
+            b += st.Relais10 ? 512 : 0;
+            b += st.Relais11 ? 1024 : 0;
+            b += st.Relais12 ? 2048 : 0;
+            b += st.Relais13 ? 4096 : 0;
+            b += st.Relais14 ? 8192 : 0;
+            b += st.Relais15 ? 16384 : 0;
+            b += st.Relais16 ? 32768 : 0;
             return b;
         }
 

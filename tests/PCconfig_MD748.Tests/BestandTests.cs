@@ -29,6 +29,8 @@ namespace PCconfig_MD748.Tests
                 typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(alarm1, new object[] { EventArgs.Empty });
                 Veld<CheckBox>(form, "cbAlarm4Relais5").Checked = true;
                 Veld<CheckBox>(form, "cbResetRelais6").Checked = true;
+                Veld<TabControl>(form, "tabControl1").SelectedIndex = 2;
+                Veld<Button>(form, "btnToevoegenAlg").PerformClick();
 
                 form.btnOk.PerformClick();
                 Assert.True(Panel.WaitFor(() => main.Messages.Exists(m => m.Contains("reset relais")), 3000));
@@ -56,11 +58,20 @@ namespace PCconfig_MD748.Tests
 
                 // Opslaan writes to the file that was opened.
                 opened.Zone[0].Alarm4Stuuring.Relais5 = false;
+                opened.RelaisKaart[0].AlgAlarmStuuringRelaisKaart.Relais9 = true;
                 main.Click("SaveConfiguration_Click");
                 using (var stream = File.OpenRead(file))
                 {
                     Assert.False(((Centrale)new BinaryFormatter().Deserialize(stream)).Zone[0].Alarm4Stuuring.Relais5);
                 }
+
+                // A card's general alarm moved from relay 9 to relay 10 is a change: Open first
+                // offers to save it.
+                opened.RelaisKaart[0].AlgAlarmStuuringRelaisKaart.Relais9 = false;
+                opened.RelaisKaart[0].AlgAlarmStuuringRelaisKaart.Relais10 = true;
+                main.Messages.Clear();
+                main.Click("Openconfiguration_Click");
+                Assert.Contains(main.Messages, m => m.Contains("huidige configuratie opslaan"));
             }
             File.Delete(file);
         }
