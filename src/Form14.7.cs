@@ -71,33 +71,33 @@ namespace PCconfig_MD748
             // Each edit replaces the field with a fresh zeroed 15-byte array, so characters
             // deleted from the box do not linger; unused trailing bytes stay zero.
             protocol.MD748.Dossier.Instalatie.IndienststallingProductieNr = new byte[15];
-            // The copy length is the text length, not the field size: text longer than 15
-            // characters makes Array.Copy throw, and the field keeps a new, still all-zero array.
-            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtProductieNr.Text), txtProductieNr.Text), 0, protocol.MD748.Dossier.Instalatie.IndienststallingProductieNr, 0, txtProductieNr.TextLength);
+            // The copy length is the text length, capped at the field size: only the first 15
+            // characters are copied.
+            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtProductieNr.Text), txtProductieNr.Text), 0, protocol.MD748.Dossier.Instalatie.IndienststallingProductieNr, 0, Math.Min(txtProductieNr.TextLength, protocol.MD748.Dossier.Instalatie.IndienststallingProductieNr.Length));
            
         }
 
         private void txtAmpereRust_TextChanged(object sender, System.EventArgs e)
         {
             
-             // Rest current, alarm current and batteries each use a 5-byte field, so more than 5
-             // characters throws during the copy.
+             // Rest current, alarm current and batteries each use a 5-byte field, so only the
+             // first 5 characters are copied.
              protocol.MD748.Dossier.Instalatie.VerbruikRust = new byte[5];
-            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtAmpereRust.Text), txtAmpereRust.Text), 0, protocol.MD748.Dossier.Instalatie.VerbruikRust,0, txtAmpereRust.TextLength);
+            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtAmpereRust.Text), txtAmpereRust.Text), 0, protocol.MD748.Dossier.Instalatie.VerbruikRust,0, Math.Min(txtAmpereRust.TextLength, protocol.MD748.Dossier.Instalatie.VerbruikRust.Length));
         }
 
         private void txtAmpereAlarm_TextChanged(object sender, System.EventArgs e)
         {
            
                    protocol.MD748.Dossier.Instalatie.verbruikAlarm = new byte[5];
-            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtAmpereAlarm.Text), txtAmpereAlarm.Text), 0, protocol.MD748.Dossier.Instalatie.verbruikAlarm, 0, txtAmpereAlarm.TextLength);
+            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtAmpereAlarm.Text), txtAmpereAlarm.Text), 0, protocol.MD748.Dossier.Instalatie.verbruikAlarm, 0, Math.Min(txtAmpereAlarm.TextLength, protocol.MD748.Dossier.Instalatie.verbruikAlarm.Length));
         }
 
         private void txtBatterijen_TextChanged(object sender, System.EventArgs e)
         {
            
                    protocol.MD748.Dossier.Instalatie.batterijen = new byte[5];
-            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtBatterijen.Text),txtBatterijen.Text),0, protocol.MD748.Dossier.Instalatie.batterijen, 0,txtBatterijen.TextLength);
+            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtBatterijen.Text),txtBatterijen.Text),0, protocol.MD748.Dossier.Instalatie.batterijen, 0,Math.Min(txtBatterijen.TextLength, protocol.MD748.Dossier.Instalatie.batterijen.Length));
         }
 
         private void txtNotitie_TextChanged(object sender, System.EventArgs e)
@@ -105,7 +105,7 @@ namespace PCconfig_MD748
 
             // Notes are limited to 1000 bytes in the same way.
             protocol.MD748.Dossier.Notities = new byte[1000];
-            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtNotitie.Text), txtNotitie.Text), 0, protocol.MD748.Dossier.Notities, 0, txtNotitie.TextLength);
+            Array.Copy(protocol.SetSpecialChar(System.Text.Encoding.ASCII.GetBytes(txtNotitie.Text), txtNotitie.Text), 0, protocol.MD748.Dossier.Notities, 0, Math.Min(txtNotitie.TextLength, protocol.MD748.Dossier.Notities.Length));
 
         }
 
