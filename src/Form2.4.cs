@@ -119,6 +119,9 @@ namespace PCconfig_MD748
             // would make RemoveAt throw.
             if (_Protocol.MD748.RelaisKaart.Count > 0)
             {
+                // An emergency-control link to a later card moves down with that card.
+                if (((_Protocol.MD748.NoodSturingVar & 0x80) >> 7) == 0 && ((_Protocol.MD748.NoodSturingVar & 0x70) >> 4) > cmbRelaisKaartSturing.SelectedIndex)
+                    _Protocol.MD748.NoodSturingVar -= 0x10;
                 // The card is removed from the data before the combo item. Removing the combo item
                 // first would change SelectedIndex before the data removal reads it.
                 _Protocol.MD748.RelaisKaart.RemoveAt(cmbRelaisKaartSturing.SelectedIndex);
@@ -173,10 +176,12 @@ namespace PCconfig_MD748
                     // bit 7 clear and (0x25 & 0x70) >> 4 = 2, so removing card 2 resets the link.
                     if (((_Protocol.MD748.NoodSturingVar & 0x70) >> 4) == cmbRelaisKaartAlgSturing.SelectedIndex)
                         _Protocol.MD748.NoodSturingVar = 0xFF;
+                    else if (((_Protocol.MD748.NoodSturingVar & 0x70) >> 4) > cmbRelaisKaartAlgSturing.SelectedIndex)
+                        _Protocol.MD748.NoodSturingVar -= 0x10;
                 }
                 // The data goes first, as in button2_Click, while SelectedIndex still names the
-                // removed card. The emergency index is not moved down for cards after the removed
-                // one. After this RemoveAt, a link to a later card points one position too high.
+                // removed card. The emergency index was moved down above for cards after the
+                // removed one, so after this RemoveAt a link to a later card still names that card.
                 _Protocol.MD748.RelaisKaart.RemoveAt(cmbRelaisKaartAlgSturing.SelectedIndex);
                 cmbRelaisKaartAlgSturing.Items.RemoveAt(cmbRelaisKaartAlgSturing.SelectedIndex);
 

@@ -159,6 +159,19 @@ namespace PCconfig_MD748.Tests
             Assert.False(protocol.MD748.AlgAlarmStuuring.Relais2);
             Assert.Single(protocol.MD748.RelaisKaart);
             Assert.Equal(0x04, protocol.MD748.NoodSturingVar);
+
+            // With the emergency stop on relay 5 of a second card, removing the first card keeps
+            // it on that card, now card index 0.
+            form = Open(protocol);
+            Veld<TabControl>(form, "tabControl1").SelectedIndex = 2;
+            MetBerichten(form, () => Veld<Button>(form, "btnToevoegenAlg").PerformClick());
+            nood5 = Veld<CheckBox>(form, "cbRelaisKaartNoodstopRelais5");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nood5, new object[] { EventArgs.Empty });
+            Assert.Equal(0x14, protocol.MD748.NoodSturingVar);
+            Veld<ComboBox>(form, "cmbRelaisKaartAlgSturing").SelectedIndex = 0;
+            Veld<Button>(form, "btnVerwijderenAlg").PerformClick();
+            Assert.Equal(0x04, protocol.MD748.NoodSturingVar);
+            form.btnOk.PerformClick();
         }
     }
 }
