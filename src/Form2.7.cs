@@ -12,14 +12,13 @@ public partial class Form2 {
         /// </summary>
         private void cmbRelaisKaartUitgangen_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// The card address is read from the list before the Count check below, so this line
-			// already needs a valid selection.
-			tbAdresUitgangen.Text = _Protocol.MD748.RelaisKaart[cmbRelaisKaartUitgangen.SelectedIndex].RelaisKaartAdres.ToString();
-
 			// All lines inside this block index the card list with the combo box's SelectedIndex.
 			// They depend on the combo box listing the cards in the same order as RelaisKaart.
-			if(_Protocol.MD748.RelaisKaart.Count > 0)
+			if(cmbRelaisKaartUitgangen.SelectedIndex >= 0 && cmbRelaisKaartUitgangen.SelectedIndex < _Protocol.MD748.RelaisKaart.Count)
 			{
+				// The card address is read from the list once the selection is known to be valid.
+				tbAdresUitgangen.Text = _Protocol.MD748.RelaisKaart[cmbRelaisKaartUitgangen.SelectedIndex].RelaisKaartAdres.ToString();
+
 				//relaisrelais afval bij niet communicatie
                 this.cbRelaisKaartStilteRelais1.Checked = _Protocol.MD748.RelaisKaart[cmbRelaisKaartUitgangen.SelectedIndex].AfvallenBijStilteRelaisKaart.Relais1;
                 this.cbRelaisKaartStilteRelais2.Checked = _Protocol.MD748.RelaisKaart[cmbRelaisKaartUitgangen.SelectedIndex].AfvallenBijStilteRelaisKaart.Relais2;
