@@ -16,6 +16,8 @@ namespace PCconfig_MD748
         /// </summary>
         private void cmbRelaisKaartSturing_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cmbRelaisKaartSturing.SelectedIndex < 0 || cmbRelaisKaartSturing.SelectedIndex >= MD748.RelaisKaart.Count)
+                return;
             // Shows the selected card's address as text. This method only writes this box and
             // never reads it back.
             tbAdresSturing.Text = MD748.RelaisKaart[cmbRelaisKaartSturing.SelectedIndex].RelaisKaartAdres.ToString();
