@@ -60,7 +60,7 @@ namespace PCconfig_MD748
         {
             // The byte count is read once, before the loop, so bytes that arrive during the loop
             // wait for the next DataReceived event.
-            for (byte i = (byte)COMpoort.BytesToRead; i > 0; i--)//пока есть
+            for (int i = COMpoort.BytesToRead; i > 0; i--)//пока есть
             {
                 byte b = (byte)COMpoort.ReadByte();//читаем очередной байт
                 // Wrap before writing, so an overlong frame restarts at index zero instead of
