@@ -486,9 +486,9 @@ namespace PCconfig_MD748
         /// </summary>
         public void repaet()
         {
-            // This compares list references, not contents. The counter rises only when
-            // LastZendRepaet refers to the same list object as LastZend.
-            if (LastZendRepaet == LastZend)
+            // This compares list contents. The counter rises only when LastZendRepaet holds
+            // the same bytes as LastZend.
+            if (LastZendRepaet.SequenceEqual(LastZend))
             {
                 repeatCounter++;
             }
@@ -500,9 +500,9 @@ namespace PCconfig_MD748
             // ToArray takes a copy before WriteToDevice clears LastZend. Passing the list itself
             // would clear the bytes before they were sent.
             WriteToDevice(LastZend.ToArray());
-            // This stores a reference to the list, not a copy, so later sends change what
+            // This stores a copy of the list, so later sends do not change what
             // LastZendRepaet sees.
-            LastZendRepaet = LastZend;
+            LastZendRepaet = LastZend.ToList();
         }
 
         /// <summary>
