@@ -35,7 +35,7 @@ namespace PCconfig_MD748
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
                 // This byte is the same in all 46 packets. Within this method, the only header
                 // byte that differs from packet to packet is the packet number that follows.
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 // The cast keeps the low 8 bits. Every value that reaches this line is between 1
                 // and 46, so the value is unchanged.
                 buffer.Add((byte)pakket);
@@ -92,7 +92,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -126,7 +126,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -163,7 +163,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -197,7 +197,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -232,7 +232,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -265,7 +265,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -299,7 +299,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -338,7 +338,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -376,7 +376,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -411,7 +411,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -444,7 +444,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -477,7 +477,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -511,7 +511,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -544,7 +544,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -577,7 +577,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -610,7 +610,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -644,7 +644,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -677,7 +677,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -710,7 +710,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -743,7 +743,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -777,7 +777,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -810,7 +810,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -843,7 +843,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -876,7 +876,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -910,7 +910,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -943,7 +943,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -976,7 +976,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1009,7 +1009,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1043,7 +1043,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1076,7 +1076,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1109,7 +1109,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1142,7 +1142,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1176,7 +1176,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1209,7 +1209,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1242,7 +1242,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1275,7 +1275,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1310,7 +1310,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1343,7 +1343,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1376,7 +1376,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1409,7 +1409,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 buffer.Add((byte)pakket);
 
                 //// data
@@ -1448,7 +1448,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 // Packets 42 to 46 carry Notities in slices of at most 200 bytes: 42 carries bytes
                 // 0 to 199, 43 bytes 200 to 399, and so on up to 46 with bytes 800 to 999. Take
                 // and Skip do not throw on short input. With 450 bytes of notes, 42 and 43 carry
@@ -1483,7 +1483,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 // Second notes slice, bytes 200 to 399.
                 buffer.Add((byte)pakket);
 
@@ -1514,7 +1514,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 // Third notes slice, bytes 400 to 599.
                 buffer.Add((byte)pakket);
 
@@ -1545,7 +1545,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 // Fourth notes slice, bytes 600 to 799.
                 buffer.Add((byte)pakket);
 
@@ -1576,7 +1576,7 @@ namespace PCconfig_MD748
                 buffer.Add((byte)'S');
                 buffer.Add(SourceAdres);//zenden als SourceAdres
                 buffer.Add(DestinationAdres);//ontvanger is DestinationAdres
-                buffer.Add((byte)0x13);
+                buffer.Add(0x13);
                 // Last notes slice, bytes 800 to 999. Bytes from 1000 on are never sent by this
                 // method.
                 buffer.Add((byte)pakket);

@@ -160,7 +160,7 @@ namespace PCconfig_MD748
 #region OLD ONTVANG
                 // 0xE0 starts a frame; a second 0xE0 before the closing 0xE1 drops the partial
                 // frame and starts over, so only the last start byte counts.
-                if (FiFOByte == (byte)0xE0)
+                if (FiFOByte == 0xE0)
                 {
                     if (inData == true)
                         FiFOlist.Clear();
@@ -175,7 +175,7 @@ namespace PCconfig_MD748
 
                 // A frame ends only at 0xE1 while inside a frame; an 0xE1 outside a frame is
                 // ignored.
-                if (FiFOByte == (byte)0xE1 & inData == true)
+                if (FiFOByte == 0xE1 & inData == true)
                 {
                     inData = false;
 
