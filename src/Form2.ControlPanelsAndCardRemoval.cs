@@ -125,11 +125,7 @@ namespace PCconfig_MD748
                 // The card is removed from the data before the combo item. Removing the combo item
                 // first would change SelectedIndex before the data removal reads it.
                 _Protocol.MD748.RelaisKaart.RemoveAt(cmbRelaisKaartSturing.SelectedIndex);
-                // Removing the picked item raises the list's handler with SelectedIndex -1 (under
-                // Mono), which would look up card -1; the selection below raises it again.
-                cmbRelaisKaartSturing.SelectedIndexChanged -= cmbRelaisKaartSturing_SelectedIndexChanged;
                 cmbRelaisKaartSturing.Items.RemoveAt(cmbRelaisKaartSturing.SelectedIndex);
-                cmbRelaisKaartSturing.SelectedIndexChanged += cmbRelaisKaartSturing_SelectedIndexChanged;
 
 
                 if (cmbRelaisKaartSturing.Items.Count > 0)

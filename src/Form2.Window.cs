@@ -153,14 +153,11 @@ namespace PCconfig_MD748
         /// </summary>
         private void VulRelaiskaartUitgangen()
         {
-            // The list is refilled with its handler off: emptying it leaves no card to show.
-            cmbRelaisKaartUitgangen.SelectedIndexChanged -= cmbRelaisKaartUitgangen_SelectedIndexChanged;
             cmbRelaisKaartUitgangen.Items.Clear();
             for (int i = 0; i < _Protocol.MD748.RelaisKaart.Count; i++)
             {
                 cmbRelaisKaartUitgangen.Items.Add(txtrelaiskaart + _Protocol.MD748.RelaisKaart[i].RelaisKaartAdres.ToString());
             }
-            cmbRelaisKaartUitgangen.SelectedIndexChanged += cmbRelaisKaartUitgangen_SelectedIndexChanged;
             tbAdresUitgangen.Text = "";
             tabUitgangen.Enabled = _Protocol.MD748.RelaisKaart.Count > 0;
             if (_Protocol.MD748.RelaisKaart.Count > 0)
