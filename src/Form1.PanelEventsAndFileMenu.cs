@@ -1,7 +1,9 @@
 namespace PCconfig_MD748
 {
 	using System;
+	using System.Collections.Generic;
 	using System.IO;
+	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows.Forms;
 	using System.IO.Ports;
@@ -702,7 +704,7 @@ namespace PCconfig_MD748
 					
 					try
 					{
-						BinaryFormatter bf = new BinaryFormatter();
+						BinaryFormatter bf = new BinaryFormatter { Binder = new ConfiguratieBinder() };
 						Protocol protVergelijk= new Protocol();
 						
 						protVergelijk.MD748 = (Centrale)bf.Deserialize(fs);
@@ -742,7 +744,7 @@ namespace PCconfig_MD748
 				FileStream fs = new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read);
 				try
 				{
-					BinaryFormatter bf = new BinaryFormatter();
+					BinaryFormatter bf = new BinaryFormatter { Binder = new ConfiguratieBinder() };
 					this._Protocol.MD748 = (Centrale)bf.Deserialize(fs);
 					this.CurrentFile = ofd.FileName;
 					fs.Close();
@@ -786,7 +788,7 @@ namespace PCconfig_MD748
 		bool CompareVorigeVersie(string path, string versie)//compare as if versie is downrank
 		{
 			FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
-			BinaryFormatter bf = new BinaryFormatter();
+			BinaryFormatter bf = new BinaryFormatter { Binder = new ConfiguratieBinder() };
 			Protocol protVergelijk= new Protocol();
 			
 			try
@@ -843,7 +845,7 @@ namespace PCconfig_MD748
 			
 			try
 			{
-				BinaryFormatter bf = new BinaryFormatter();
+				BinaryFormatter bf = new BinaryFormatter { Binder = new ConfiguratieBinder() };
 
 				switch (checkVersie)
 				{    
@@ -895,5 +897,28 @@ namespace PCconfig_MD748
 			}
 		}
 		#endregion
+
+		/// <summary>
+		/// Lets a configuration file name only this program's own types and lists of them, so that
+		/// opening a file builds no object of any other type.
+		/// </summary>
+		sealed class ConfiguratieBinder : SerializationBinder
+		{
+			const string Lijst = "System.Collections.Generic.List`1[[";
+
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type type = typeof(Centrale).Assembly.GetType(typeName);
+				if (type == null && typeName.StartsWith(Lijst))
+				{
+					Type element = typeof(Centrale).Assembly.GetType(typeName.Substring(Lijst.Length, typeName.IndexOf(',') - Lijst.Length));
+					if (element != null)
+						type = typeof(List<>).MakeGenericType(element);
+				}
+				if (type == null)
+					throw new SerializationException(typeName);
+				return type;
+			}
+		}
 	}
 }

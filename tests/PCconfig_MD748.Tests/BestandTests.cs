@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
@@ -76,6 +77,19 @@ namespace PCconfig_MD748.Tests
             File.Delete(file);
         }
 
+        /// <summary>A type that is no part of a configuration; it notes when it is read.</summary>
+        [Serializable]
+        private sealed class Vreemd
+        {
+            public static bool Gelezen;
+
+            [OnDeserialized]
+            private void NaLezen(StreamingContext context)
+            {
+                Gelezen = true;
+            }
+        }
+
         [Fact]
         public void OpenConvertsAFileOfAnOlderVersion()
         {
@@ -90,6 +104,11 @@ namespace PCconfig_MD748.Tests
             {
                 new BinaryFormatter().Serialize(stream, oud);
             }
+            string vreemd = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".md7");
+            using (var stream = File.Create(vreemd))
+            {
+                new BinaryFormatter().Serialize(stream, new Vreemd());
+            }
             using (var main = new MainWindow())
             {
                 main.FileName = file;
@@ -98,8 +117,15 @@ namespace PCconfig_MD748.Tests
                 Assert.Equal("Stookruimte", opened.Zone[3].Naam);
                 Assert.Equal(0x83, opened.NoodSturingVar);
                 Assert.Contains("Oud", main.Field<RichTextBox>("richTextBox1").Text);
+
+                // The next file holds another type: it is not read, and is reported as damaged.
+                main.FileName = vreemd;
+                main.Click("Openconfiguration_Click");
+                Assert.Contains("Bestand is beschadigd.", main.Messages);
+                Assert.False(Vreemd.Gelezen);
             }
             File.Delete(file);
+            File.Delete(vreemd);
         }
 
         [Fact]
