@@ -601,6 +601,8 @@ namespace PCconfig_MD748
 				{
 					_Design_Click_SaveAsConfiguration(sender,e);
 				}
+				else
+					MessageBox.Show(ex.Message, _Design.txtError, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		

@@ -73,8 +73,15 @@ namespace PCconfig_MD748.Tests
                 main.Messages.Clear();
                 main.Click("Openconfiguration_Click");
                 Assert.Contains(main.Messages, m => m.Contains("huidige configuratie opslaan"));
+
+                // A file that cannot be written is reported, not taken for saved.
+                File.Delete(file);
+                Directory.CreateDirectory(file);
+                main.Messages.Clear();
+                main.Click("SaveConfiguration_Click");
+                Assert.Contains(main.Messages, m => m.Contains(file));
             }
-            File.Delete(file);
+            Directory.Delete(file);
         }
 
         /// <summary>A type that is no part of a configuration; it notes when it is read.</summary>
