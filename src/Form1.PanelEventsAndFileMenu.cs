@@ -792,6 +792,7 @@ namespace PCconfig_MD748
 			FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
 			BinaryFormatter bf = new BinaryFormatter { Binder = new ConfiguratieBinder() };
 			Protocol protVergelijk= new Protocol();
+			bool gelijk = true;
 			
 			try
 			{
@@ -804,12 +805,12 @@ namespace PCconfig_MD748
 					case "1.01":
 					case "1.02":
 						protVergelijk.MD780V1_00 = (CentraleVersie100)bf.Deserialize(fs);
-						Compare(_Protocol, protVergelijk, "1.00");
+						gelijk = Compare(_Protocol, protVergelijk, "1.00");
 						break;
 
 					default:
 						protVergelijk.MD780V101_102 = (CentraleVersie101_102)bf.Deserialize(fs);
-						Compare(_Protocol, protVergelijk, "1.02");
+						gelijk = Compare(_Protocol, protVergelijk, "1.02");
 						break;
 				}
 
@@ -838,7 +839,7 @@ namespace PCconfig_MD748
 				return CompareVorigeVersie(path, versieCheck);
 			}
 			
-			return true;
+			return gelijk;
 		}
 
 		void CheckVorigeVersies(string path, string checkVersie)

@@ -125,9 +125,12 @@ namespace PCconfig_MD748.Tests
                 Assert.Equal(0x83, opened.NoodSturingVar);
                 Assert.Contains("Oud", main.Field<RichTextBox>("richTextBox1").Text);
 
-                // The next file holds another type: it is not read, and is reported as damaged.
+                // A change to it is offered for saving before the next file opens. That file holds
+                // another type: it is not read, and is reported as damaged.
+                opened.Zone[3].Naam = "Ketel";
                 main.FileName = vreemd;
                 main.Click("Openconfiguration_Click");
+                Assert.Contains(main.Messages, m => m.Contains("huidige configuratie opslaan"));
                 Assert.Contains("Bestand is beschadigd.", main.Messages);
                 Assert.False(Vreemd.Gelezen);
             }
