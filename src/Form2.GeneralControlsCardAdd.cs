@@ -529,11 +529,10 @@ namespace PCconfig_MD748
                 // free text can be typed.
                 cmbRelaisKaartAlgSturing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
                 cmbRelaisKaartAlgSturing.Width = (int)(180 * _ScaleX + 0.5);
-                // Without this the menu shows the add and remove texts on right-click, but no
-                // click handlers are attached to those items here.
+                // On right-click the menu adds or removes a card, as the two buttons do.
                 ContextMenuStrip menu = new ContextMenuStrip();
-                ToolStripMenuItem item1 = new ToolStripMenuItem(txtToevoegen);
-                ToolStripMenuItem item2 = new ToolStripMenuItem(txtVerwijderen);
+                ToolStripMenuItem item1 = new ToolStripMenuItem(txtToevoegen, null, btnToevoegenAlg_Click);
+                ToolStripMenuItem item2 = new ToolStripMenuItem(txtVerwijderen, null, btnVerwijderenAlg_Click);
                 menu.Items.AddRange(new ToolStripMenuItem[] {
             item1,
             item2

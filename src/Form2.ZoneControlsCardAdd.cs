@@ -401,8 +401,8 @@ namespace PCconfig_MD748 {
         cmbRelaisKaartSturing.Width = (int)(180d * this._ScaleX + 0.5d);
       }
       System.Windows.Forms.ContextMenuStrip RelaiskaartContextMenu = new System.Windows.Forms.ContextMenuStrip();            // maak    een ContextMenu object en koppel het aan het cit
-      System.Windows.Forms.ToolStripMenuItem RelaiskaartAdd = new System.Windows.Forms.ToolStripMenuItem(txtToevoegen);       // maak    een MeuItem aan ja de toevoeg versie    op het enu-object
-      System.Windows.Forms.ToolStripMenuItem RelaiskaartRemove = new System.Windows.Forms.ToolStripMenuItem(txtVerwijderen);  // alt-cit ja de verwider versie      op het enu-object
+      System.Windows.Forms.ToolStripMenuItem RelaiskaartAdd = new System.Windows.Forms.ToolStripMenuItem(txtToevoegen, null, btnToevoegen_Click);       // maak    een MeuItem aan ja de toevoeg versie    op het enu-object
+      System.Windows.Forms.ToolStripMenuItem RelaiskaartRemove = new System.Windows.Forms.ToolStripMenuItem(txtVerwijderen, null, button2_Click);  // alt-cit ja de verwider versie      op het enu-object
       RelaiskaartContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { RelaiskaartAdd, RelaiskaartRemove });    // Voeg 2 Met-Ltems aan het Conext-Merue toe in het display van het cit
       cmbRelaisKaartSturing.ContextMenuStrip = RelaiskaartContextMenu;                                                            // de Contet-Nenu adres van de Cit
       labelAdresSturing.Parent = this.gbSturingen;

@@ -118,6 +118,13 @@ namespace PCconfig_MD748.Tests
                 Assert.False(protocol.MD748.RelaisKaart[0].zoneRelaiskaart[0].FoutStuuringRelaisKaart.Relais5);
                 Assert.Equal(0x81, protocol.MD748.NoodSturingVar);
 
+                // The card list's right-click menu adds and removes a card, as the buttons do.
+                MetBerichten(form, () => kaarten.ContextMenuStrip.Items[0].PerformClick());
+                Assert.Equal(3, protocol.MD748.RelaisKaart.Count);
+                kaarten.ContextMenuStrip.Items[1].PerformClick();
+                Veld<ComboBox>(form, "cmbRelaisKaartAlgSturing").ContextMenuStrip.Items[1].PerformClick();
+                Assert.Single(protocol.MD748.RelaisKaart);
+
                 TextBox naam = Veld<TextBox>(form, "txtZonesNaam");
                 naam.Text = "Keuken";
                 Focusweg(naam);
