@@ -121,7 +121,10 @@ namespace PCconfig_MD748.Tests
                 // The card list's right-click menu adds and removes a card, as the buttons do.
                 MetBerichten(form, () => kaarten.ContextMenuStrip.Items[0].PerformClick());
                 Assert.Equal(3, protocol.MD748.RelaisKaart.Count);
+                // The new card is selected; an emergency stop on its relay 5 goes with it.
+                protocol.MD748.NoodSturingVar = 0x24;
                 kaarten.ContextMenuStrip.Items[1].PerformClick();
+                Assert.Equal(0xFF, protocol.MD748.NoodSturingVar);
                 Veld<ComboBox>(form, "cmbRelaisKaartAlgSturing").ContextMenuStrip.Items[1].PerformClick();
                 Assert.Single(protocol.MD748.RelaisKaart);
 
