@@ -121,10 +121,13 @@ namespace PCconfig_MD748
             {
                 // An emergency-control link to the removed card is reset, as on the general-control
                 // tab; a link to a later card moves down with that card.
-                if (((_Protocol.MD748.NoodSturingVar & 0x80) >> 7) == 0 && ((_Protocol.MD748.NoodSturingVar & 0x70) >> 4) == cmbRelaisKaartSturing.SelectedIndex)
-                    _Protocol.MD748.NoodSturingVar = 0xFF;
-                else if (((_Protocol.MD748.NoodSturingVar & 0x80) >> 7) == 0 && ((_Protocol.MD748.NoodSturingVar & 0x70) >> 4) > cmbRelaisKaartSturing.SelectedIndex)
-                    _Protocol.MD748.NoodSturingVar -= 0x10;
+                if (((_Protocol.MD748.NoodSturingVar & 0x80) >> 7) == 0)
+                {
+                    if (((_Protocol.MD748.NoodSturingVar & 0x70) >> 4) == cmbRelaisKaartSturing.SelectedIndex)
+                        _Protocol.MD748.NoodSturingVar = 0xFF;
+                    else if (((_Protocol.MD748.NoodSturingVar & 0x70) >> 4) > cmbRelaisKaartSturing.SelectedIndex)
+                        _Protocol.MD748.NoodSturingVar -= 0x10;
+                }
                 // The card is removed from the data before the combo item. Removing the combo item
                 // first would change SelectedIndex before the data removal reads it.
                 _Protocol.MD748.RelaisKaart.RemoveAt(cmbRelaisKaartSturing.SelectedIndex);
